@@ -1,0 +1,7 @@
+namespace LandeDor.Agents.DTOs
+{
+	public class BrandedEmailRequestRootObject
+	{
+		public BrandedEmailSendMessage brandedEmailSendMessage { get; set; }
+	}
+}

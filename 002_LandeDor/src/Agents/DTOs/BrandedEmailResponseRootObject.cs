@@ -1,0 +1,7 @@
+namespace LandeDor.Agents.DTOs
+{
+	public class BrandedEmailResponseRootObject
+	{
+		public BrandedEmailSendResult BrandedEmailSendResult { get; set; }
+	}
+}

@@ -1,0 +1,23 @@
+namespace LandeDor.ProvisioningServicesService
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ResetVisiblePhonesMessage", Namespace="http://Schemas.JalteRioConnect.com/Conferencing/2009/03/Public/Reservation/")]
+    public class ResetVisiblePhonesMessage : ApiSecuredMessage {
+        
+        private int ConfIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ConfId {
+            get {
+                return this.ConfIdField;
+            }
+            set {
+                if ((this.ConfIdField.Equals(value) != true)) {
+                    this.ConfIdField = value;
+                    this.RaisePropertyChanged("ConfId");
+                }
+            }
+        }
+    }
+}
