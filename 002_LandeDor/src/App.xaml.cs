@@ -167,7 +167,7 @@ namespace LandeDor
                 else
                 {
                     Util.Log("Not First Time Use - navigating to main menu");
-                    var mainPage = new NavigationPage(new MainMenu());
+                    var mainPage = new NavigationPage(new Views.MainMenu());
                     mainPage.BarBackgroundColor = Color.Black;
                     nav.Initialize(mainPage);
                     dialog.Initialize(mainPage);
@@ -214,7 +214,7 @@ namespace LandeDor
                     if (AppParameters.ToLower().Contains(Resx.Settings.JoinMeetingUrlParameter.ToLower()))
                     {
                         Util.Log("App Parameters - join meeting");
-                        var mainPage = new NavigationPage(new MainMenu());
+                        var mainPage = new NavigationPage(new Views.MainMenu());
                         nav.Initialize(mainPage);
                         mainPage.BarBackgroundColor = Color.Black;
                         dialog.Initialize(mainPage);
@@ -263,7 +263,7 @@ namespace LandeDor
                             // notifications page and its dialog flag are skipped for them.
                             if (Parameters.data.event_type == "APJ" || Parameters.data.event_type == "APL")
                             {
-                                var mainPage = new NavigationPage(new MainMenu());
+                                var mainPage = new NavigationPage(new Views.MainMenu());
                                 mainPage.BarBackgroundColor = Color.Black;
                                 nav.Initialize(mainPage);
                                 dialog.Initialize(mainPage);
@@ -375,9 +375,9 @@ namespace LandeDor
             dialog = dialogService;
 
             nav.Configure("UserSettingsPage", typeof(UserSettings));
-            nav.Configure("MainMenuPage", typeof(MainMenu));
-            nav.Configure("ScheduleAMeetingPage", typeof(ScheduleAMeeting));
-            nav.Configure("AddEditMeetingPage", typeof(AddEditMeeting));   
+            nav.Configure("MainMenuPage", typeof(Views.MainMenu));
+            nav.Configure("ScheduleAMeetingPage", typeof(Views.ScheduleAMeeting));
+            nav.Configure("AddEditMeetingPage", typeof(Views.AddEditMeeting));   
             nav.Configure("SettingsPage", typeof(Views.Settings));
             nav.Configure("MeetingSettingsPage", typeof(MeetingSettings));
             nav.Configure("MeetingRoomStartPage", typeof(MeetingRoom_Start));
@@ -393,7 +393,7 @@ namespace LandeDor
             nav.Configure("UserMenuVolumePage", typeof(Volume));
             nav.Configure("UserMenuAudioSourcePage", typeof(AudioSource));
             nav.Configure("UserMenuAudioQualityPage", typeof(AudioQuality));
-            nav.Configure("UserMenuTransferMeetingPage",typeof(TransferMeeting));
+            nav.Configure("UserMenuTransferMeetingPage",typeof(Views.TransferMeeting));
             nav.Configure("UserMenuBreakoutPage", typeof(Breakout));
             nav.Configure("UserMenuDismissPage", typeof(Dismiss));
             nav.Configure("UserMenuInviteViaEmailPage", typeof(InviteViaEmail));
