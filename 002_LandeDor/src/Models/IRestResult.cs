@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using LandeDor.ApplicationServices;
-using LandeDor.Models.Domain;
 
 namespace LandeDor.Models
 {

@@ -1,0 +1,11 @@
+namespace LandeDor.ApplicationServices {
+    
+    
+    public partial class ApplicationServicesServiceClient {
+        
+        public enum EndpointConfiguration {
+            
+            BasicHttpBinding_IApplicationServicesService,
+        }
+    }
+}
