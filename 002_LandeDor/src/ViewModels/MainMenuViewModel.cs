@@ -15,7 +15,6 @@ using LandeDor.Domain;
 using LandeDor.Helpers;
 using System.Net.NetworkInformation;
 using LandeDor.Resx;
-using XLabs.Serialization.JsonNET;
 using System.Linq;
 using LandeDor.Interfaces;
 using Plugin.Connectivity;
@@ -25,7 +24,6 @@ using Microsoft.Practices.ServiceLocation;
 using LandeDor.Services.PushService;
 using AutoMapper;
 using LandeDor.ProvisioningProfilesService;
-using XLabs.Serialization;
 using SQLite;
 using PCLCrypto;
 

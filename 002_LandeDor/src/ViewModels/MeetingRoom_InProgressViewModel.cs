@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 
 
-using XLabs.Ioc;
 
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
