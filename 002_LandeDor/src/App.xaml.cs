@@ -74,7 +74,7 @@ namespace LandeDor
             }
         }
 
-        public static Environment currentEnvironment { get; set; }
+        public static AppConfig.Environment currentEnvironment { get; set; }
 
         public static bool RefreshClientInfo { get; set; }
 
