@@ -112,7 +112,7 @@ namespace LandeDor
             var phoneNumber = confResponse.ResponseData.PhoneNumbers[0].Number;
             var passCode = confResponse.ResponseData.PassCodes.ParticipantPassCode;
 
-            App.Locator.MainMenu.JoinMeetingFromUrl(phoneNumber, passCode);
+            App.Locator.MainMenu.JoinMeetingFromUrl(phoneNumber, passCode, null);
         }
 
     }

@@ -1,4 +1,5 @@
 using LandeDor.Helpers;
+using LandeDor.Models;
 using SQLite;
 
 using Xamarin.Forms;

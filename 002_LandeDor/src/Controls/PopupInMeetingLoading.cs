@@ -1,5 +1,4 @@
 using LandeDor.Domain;
-using LandeDor.Resources;
 using Xamarin.Forms;
 using XLabs.Forms.Controls;
 

@@ -1,13 +1,8 @@
-using LandeDor.Android;
-using LandeDor.MessagingCenterMessage;
-using LandeDor.Renderers;
 using System;
 using System.Collections.Generic;
 using LandeDor.Domain;
-using LandeDor.Resources;
 using Xamarin.Forms;
 using XLabs.Forms.Controls;
-using LandeDor.Common;
 
 namespace LandeDor.Controls
 {

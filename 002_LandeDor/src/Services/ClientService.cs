@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using LandeDor.Key;
 using Newtonsoft.Json;
 using LandeDor.Models;
 using LandeDor.Agents;

@@ -1,6 +1,5 @@
 using LandeDor.Agents;
 using LandeDor.Agents.DTOs.CoBranding;
-using LandeDor.Key;
 using LandeDor.Models;
 using LandeDor.Models.Domain;
 using System;

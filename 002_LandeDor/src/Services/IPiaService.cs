@@ -1,7 +1,7 @@
 using System.Threading.Tasks;
 using LandeDor.Agents.DTOs;
 using LandeDor.Models;
-using LandeDor.PiaService;
+using static LandeDor.Services.PiaService;
 
 namespace LandeDor.Services
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using LandeDor.Agents.DTOs.Pulsar;
 using LandeDor.Models;
-using LandeDor.PulsarService;
+using static LandeDor.Services.PulsarService;
 
 namespace LandeDor.Services
 {

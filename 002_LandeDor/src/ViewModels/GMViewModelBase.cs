@@ -1,13 +1,10 @@
 using GalaSoft.MvvmLight;
 using Xamarin.Forms;
 using LandeDor.Domain;
-using LandeDor.Resources;
 using LandeDor.Resx;
 using LandeDor.Models;
 using LandeDor.Models.Domain;
-using LandeDor.Services.Interfaces;
 using System.Globalization;
-using LandeDor.ModelViews;
 
 namespace LandeDor.ViewModels
 {

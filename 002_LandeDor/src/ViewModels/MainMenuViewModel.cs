@@ -1,14 +1,13 @@
 using System;
 using System.Net.Http;
 using GalaSoft.MvvmLight;
-using LandeDor.Services.Dialog;
 using System.Collections.Generic;
 using LandeDor.Models;
 using System.Collections.ObjectModel;
 using GalaSoft.MvvmLight.Views;
 using Xamarin.Forms;
 using GalaSoft.MvvmLight.Command;
-using LandeDor.Services.PiaService;
+using static LandeDor.Services.PiaService;
 using LandeDor.Services;
 using LandeDor.Models.Domain;
 using LandeDor.Domain;
@@ -17,12 +16,9 @@ using System.Net.NetworkInformation;
 using LandeDor.Resx;
 using XLabs.Serialization.JsonNET;
 using System.Linq;
-using LandeDor.Interfaces;
 using Plugin.Connectivity;
 using System.Security.Cryptography;
 using System.Threading.Tasks;
-using Microsoft.Practices.ServiceLocation;
-using LandeDor.Services.PushService;
 using AutoMapper;
 using LandeDor.ProvisioningProfilesService;
 using XLabs.Serialization;
@@ -677,7 +673,7 @@ namespace LandeDor.ViewModels
             {
                 Util.Log("Meeting Count: " + meetings.Count);
 
-                if (await _dialogService.ShowMessage(MainMenu.ImportCustomMeetingsMessage, MainMenu.ImportTitle, MainMenu.ImportYes, MainMenu.ImportNo))
+                if (await _dialogService.ShowMessage(MainMenu.ImportCustomMeetingsMessage, MainMenu.ImportTitle, MainMenu.ImportYes, MainMenu.ImportNo, null))
                 {
 
                     if (UserData.Instance.CustomMeetings == null)
@@ -719,7 +715,7 @@ namespace LandeDor.ViewModels
                     // resume off the UI thread after the awaited calls.
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        _dialogService.ShowMessage(LandeDor.Resx.MainMenu.ImportSuccess);
+                        _dialogService.ShowMessage(LandeDor.Resx.MainMenu.ImportSuccess, null);
                     });
                 }
                 Util.Log("Done Importing");

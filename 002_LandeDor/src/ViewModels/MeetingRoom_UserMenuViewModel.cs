@@ -585,7 +585,7 @@ namespace LandeDor.ViewModels
                     {
                         // Hangs up the selected participant's line, which removes them from the
                         // meeting.
-                        AgentResponse<bool>  isSuccess = await _piaService.Hangup(MeetingRoomData.SessionId, MeetingRoomData.ConfId, MeetingRoomData.SelectedUser.Info.PartID);
+                        AgentResponse<int>  isSuccess = await _piaService.Hangup(MeetingRoomData.SessionId, MeetingRoomData.ConfId, MeetingRoomData.SelectedUser.Info.PartID);
                         if(isSuccess.HasErrors())
                         {
                             await _dialogService.ShowMessage(LandeDor.Resx.Errors.Error_GeneralErrorDescription, null);
@@ -807,7 +807,7 @@ namespace LandeDor.ViewModels
 
             brandedEmailSendMessage.FieldOverrides = listFieldOverride;
 
-            AgentResponse<bool> result = await _brandedEmailService.SendEmail(brandedEmailSendMessage);
+            AgentResponse<BrandedEmailSendResult> result = await _brandedEmailService.SendEmail(brandedEmailSendMessage);
             if (result.HasErrors())
             {                
                 return false;
@@ -936,7 +936,7 @@ namespace LandeDor.ViewModels
         {
             if(MeetingRoomData.SelectedUser.Info.Mute)
             {
-                AgentResponse<bool> isSuccess = await _piaService.SetParticipantOption(MeetingRoomData.SessionId, MeetingRoomData.ConfId, MeetingRoomData.SelectedUser.Info.PartID, PiaService.ParticipantOption.Unmute);
+                AgentResponse<int> isSuccess = await _piaService.SetParticipantOption(MeetingRoomData.SessionId, MeetingRoomData.ConfId, MeetingRoomData.SelectedUser.Info.PartID, PiaService.ParticipantOption.Unmute);
                 if(!isSuccess.HasErrors())
                 {
                     MeetingRoomData.SelectedUser.Info.Mute = false;
@@ -945,7 +945,7 @@ namespace LandeDor.ViewModels
             }
             else
             {
-                AgentResponse<bool> isSuccess = await _piaService.SetParticipantOption(MeetingRoomData.SessionId, MeetingRoomData.ConfId, MeetingRoomData.SelectedUser.Info.PartID, PiaService.ParticipantOption.Mute);
+                AgentResponse<int> isSuccess = await _piaService.SetParticipantOption(MeetingRoomData.SessionId, MeetingRoomData.ConfId, MeetingRoomData.SelectedUser.Info.PartID, PiaService.ParticipantOption.Mute);
                 if (!isSuccess.HasErrors())
                 {
                     MeetingRoomData.SelectedUser.Info.Mute = true;

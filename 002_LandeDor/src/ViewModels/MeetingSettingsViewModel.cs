@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using LandeDor.Agents;
+using LandeDor.Models;
 using PCLCrypto;
 
 namespace LandeDor.ViewModels

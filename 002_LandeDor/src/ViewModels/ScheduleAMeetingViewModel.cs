@@ -8,7 +8,6 @@ using GalaSoft.MvvmLight.Views;
 using LandeDor.Agents;
 using LandeDor.Agents.DTOs;
 using LandeDor.Models;
-using LandeDor.Models.Forms;
 using LandeDor.Resx;
 using LandeDor.Services;
 using Xamarin.Forms;

@@ -8,7 +8,6 @@ using LandeDor.Helpers;
 using LandeDor.Models;
 using LandeDor.Models.Domain;
 using LandeDor.Resx;
-using LandeDor.Validation;
 using Xamarin.Forms;
 using System.Collections.ObjectModel;
 

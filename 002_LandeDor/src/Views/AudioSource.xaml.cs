@@ -1,5 +1,4 @@
 using LandeDor.Helpers;
-using LandeDor.ViewModels.Meetings;
 using Xamarin.Forms;
 
 namespace LandeDor.Views

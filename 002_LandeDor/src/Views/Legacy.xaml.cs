@@ -1,7 +1,6 @@
 using XLabs;
 using LandeDor.Services;
 using Xamarin.Forms;
-using LandeDor.Misc;
 using GalaSoft.MvvmLight.Messaging;
 
 namespace LandeDor.Views

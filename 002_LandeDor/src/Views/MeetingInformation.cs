@@ -1,4 +1,3 @@
-using LandeDor.ViewModel;
 using Xamarin.Forms;
 
 namespace LandeDor.Views

@@ -1,5 +1,4 @@
 using GalaSoft.MvvmLight.Messaging;
-using LandeDor.Misc;
 using Xamarin.Forms;
 
 namespace LandeDor.Views

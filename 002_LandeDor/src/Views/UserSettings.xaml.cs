@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using XLabs.Forms.Controls;
-using LandeDor.ViewModel;
 
 namespace LandeDor.Views
 {

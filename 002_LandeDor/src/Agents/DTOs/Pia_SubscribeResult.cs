@@ -26,6 +26,7 @@ namespace LandeDor.Agents.DTOs
 		public int ResultCode { get; set; }
 		public string ResultText { get; set; }
 		public string ParticipantID { get; set; }
+		public long ValmelorErrorCode { get; set; }
 	}
 
     public class Pia_ConferenceInfo
