@@ -48,7 +48,6 @@ namespace LandeDor
         private static readonly Lazy<JObject> settings = new Lazy<JObject>(LoadSettings);
         private static readonly object saltLock = new object();
         private static Environment environment = Environment.Prod;
-        private static byte[] salt;
 
         public Environment currentEnvironment
         {
@@ -166,35 +165,26 @@ namespace LandeDor
         /// The salt is made once, on the first call on a device, and kept in its own file through the
         /// platform's storage agent; later calls and later starts read it back.
         /// </summary>
-        public async Task<byte[]> GetSalt()
+        public Task<byte[]> GetSalt()
         {
-            if (salt != null)
-            {
-                return salt;
-            }
-
-            return await Task.Run(() =>
+            return Task.Run(() =>
             {
                 lock (saltLock)
                 {
-                    if (salt == null)
+                    var storage = DependencyService.Get<IStorageAgent>();
+                    var salt = storage.ReadFile(SystemSettings.Filename_SaltData);
+                    if (salt == null || salt.Length == 0)
                     {
-                        var storage = DependencyService.Get<IStorageAgent>();
-                        var stored = storage.ReadFile(SystemSettings.Filename_SaltData);
-                        if (stored == null || stored.Length == 0)
+                        salt = Crypto.CreateSalt(SaltLength);
+                        // Data encrypted with a salt that was not kept could never be read again.
+                        if (!storage.WriteFile(SystemSettings.Filename_SaltData, salt))
                         {
-                            stored = Crypto.CreateSalt(SaltLength);
-                            // Data encrypted with a salt that was not kept could never be read again.
-                            if (!storage.WriteFile(SystemSettings.Filename_SaltData, stored))
-                            {
-                                throw new IOException("The salt could not be saved.");
-                            }
+                            throw new IOException("The salt could not be saved.");
                         }
-                        salt = stored;
                     }
                     return salt;
                 }
-            }).ConfigureAwait(false);
+            });
         }
 
         private static JObject LoadSettings()
