@@ -177,7 +177,7 @@ namespace LandeDorServices
 						sender = new { uri = s.EndpointType + "://" + s.AppId + "/" + s.RegistrationId }
 					};
 					Events.Add(push);
-					Console.WriteLine("[pulsar push, not sent] " + JsonSerializer.Serialize(push));
+					Console.WriteLine("[pulsar push, not sent] " + JsonSerializer.Serialize(push, Store.PrintOptions));
 				}
 			}
 		}

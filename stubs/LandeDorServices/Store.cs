@@ -2,6 +2,7 @@
 // dial-in numbers and options), connect-me numbers, issued tokens and the record of e-mails. Seeded from seed.json
 // beside the program and then kept in memory only; every environment shares this one state.
 using System.Collections.Concurrent;
+using System.Text.Encodings.Web;
 using System.Text.Json;
 
 namespace LandeDorServices
@@ -135,6 +136,9 @@ namespace LandeDorServices
 			return among.FirstOrDefault(c => c.ModeratorPassCode == passCode || c.ParticipantPassCode == passCode || c.ListenPassCode == passCode);
 		}
 
+		/// <summary>For what is printed to stdout: readable, not HTML-escaped.</summary>
+		public static readonly JsonSerializerOptions PrintOptions = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+
 		// ---- e-mail: recorded and printed, never sent ----
 		public readonly List<object> Mails = new List<object>();
 
@@ -142,7 +146,7 @@ namespace LandeDorServices
 		{
 			lock (Mails)
 				Mails.Add(mail);
-			Console.WriteLine("[mail, not sent] " + JsonSerializer.Serialize(mail));
+			Console.WriteLine("[mail, not sent] " + JsonSerializer.Serialize(mail, PrintOptions));
 		}
 	}
 }
