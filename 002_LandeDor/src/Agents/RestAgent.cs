@@ -47,7 +47,7 @@ namespace LandeDor.Agents {
 
 		private void ValidateUri(AppConfig.EndPoint endpoint)
 		{
-			if (string.IsNullOrEmpty (overrideUrl)) {
+			if (string.IsNullOrEmpty (overrideUrl) && _restClient.BaseAddress?.AbsoluteUri.TrimEnd ('/') != _appConfig.GetEndPointUrl (endpoint).TrimEnd ('/')) {
 				_restClient.BaseAddress = new Uri (_appConfig.GetEndPointUrl (endpoint));
 			}
 
@@ -83,7 +83,7 @@ namespace LandeDor.Agents {
 			ValidateUri(_endPoint);
 
 			var cancellationTokenSource = new CancellationTokenSource();
-			_restClient.Timeout = TimeSpan.FromMilliseconds(timeout);
+			if (_restClient.Timeout != TimeSpan.FromMilliseconds(timeout)) _restClient.Timeout = TimeSpan.FromMilliseconds(timeout);
 
 			var result = new T();
 			var responseErrors = new List<ResponseError>();
@@ -134,7 +134,7 @@ namespace LandeDor.Agents {
 			ValidateUri(_endPoint);
 
 			var cancellationTokenSource = new CancellationTokenSource();
-			_restClient.Timeout = TimeSpan.FromMilliseconds(timeout);
+			if (_restClient.Timeout != TimeSpan.FromMilliseconds(timeout)) _restClient.Timeout = TimeSpan.FromMilliseconds(timeout);
 
 			var result = new T();
 			var responseErrors = new List<ResponseError>();
