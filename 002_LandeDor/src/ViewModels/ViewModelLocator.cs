@@ -22,6 +22,7 @@ namespace LandeDor.ViewModels
             SimpleIoc.Default.Register<IAppConfig, AppConfig>();
             SimpleIoc.Default.Register<ISecurity, Security>();
             SimpleIoc.Default.Register<IProvisioningProfilesAgent, ProvisioningProfilesAgent>();
+            SimpleIoc.Default.Register<IStorageService, StorageService>();
             SimpleIoc.Default.Register<IUserDataService, UserDataService>();
             SimpleIoc.Default.Register<IClientService, ClientService>();
             SimpleIoc.Default.Register<IProfileService, ProfileService>();
