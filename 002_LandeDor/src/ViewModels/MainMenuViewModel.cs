@@ -14,14 +14,12 @@ using LandeDor.Domain;
 using LandeDor.Helpers;
 using System.Net.NetworkInformation;
 using LandeDor.Resx;
-using XLabs.Serialization.JsonNET;
 using System.Linq;
 using Plugin.Connectivity;
 using System.Security.Cryptography;
 using System.Threading.Tasks;
 using AutoMapper;
 using LandeDor.ProvisioningProfilesService;
-using XLabs.Serialization;
 using SQLite;
 using PCLCrypto;
 
