@@ -27,7 +27,7 @@ namespace LandeDor.Droid
 
 		bool transfer;
 
-		private const string OldDataStore = "com.jalterio.landedor.html5.cache.UserInfoStore";
+		internal const string OldDataStore = "com.jalterio.landedor.html5.cache.UserInfoStore";
 
 		protected override void OnCreate(Bundle bundle)
 		{

@@ -1,8 +1,10 @@
 // Stands in for Mono.Android's Android.Content.Context and ContextWrapper: what an app asks of the
 // phone through its context. The state is the phone's own (Android.StandIn.Phone): the device
-// folder, registered receivers, started services, the audio manager.
+// folder, registered receivers, started activities and services, the audio and notification
+// managers.
 using System;
 using System.IO;
+using Android.App;
 using Android.Content.Res;
 using Android.Media;
 using Android.StandIn;
@@ -12,6 +14,7 @@ namespace Android.Content
 	public abstract class Context : Java.Lang.Object
 	{
 		public const string AudioService = "audio";
+		public const string NotificationService = "notification";
 
 		protected Context ()
 		{
@@ -29,9 +32,12 @@ namespace Android.Content
 			return new Java.IO.File (Path.Combine (folder, name));
 		}
 
-		/// <summary>The phone's service of that name ("audio" is the AudioManager), or null.</summary>
+		/// <summary>The phone's service of that name ("audio" is the AudioManager, "notification" the
+		/// NotificationManager), or null.</summary>
 		public virtual Java.Lang.Object GetSystemService (string name)
 		{
+			if (name == NotificationService)
+				return NotificationManager.Phone;
 			return name == AudioService ? AudioManager.Phone : null;
 		}
 
@@ -52,6 +58,13 @@ namespace Android.Content
 		public virtual void SendBroadcast (Intent intent)
 		{
 			Phone.SendBroadcast (intent);
+		}
+
+		/// <summary>Starts an activity: the phone keeps the intent in Phone.StartedIntents (a call, a
+		/// browser) and shows it.</summary>
+		public virtual void StartActivity (Intent intent)
+		{
+			Phone.StartActivity (intent);
 		}
 
 		/// <summary>Starts the service the intent names (an IntentService handles it on a worker

@@ -1,5 +1,6 @@
-// Stands in for Mono.Android's Android.Content.Intent, IntentFilter, BroadcastReceiver and
-// ComponentName: an action, data, string extras and the component an intent names.
+// Stands in for Mono.Android's Android.Content.Intent, IntentFilter, BroadcastReceiver,
+// ComponentName and ActivityFlags: an action, data, flags, string extras and the component an
+// intent names.
 using System;
 using System.Collections.Generic;
 
@@ -10,6 +11,7 @@ namespace Android.Content
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
 		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
+		public const string ActionCall = "android.intent.action.CALL";
 
 		readonly Dictionary<string, string> extras = new Dictionary<string, string> ();
 		Android.Net.Uri data;
@@ -21,6 +23,12 @@ namespace Android.Content
 		public Intent (string action)
 		{
 			Action = action;
+		}
+
+		public Intent (string action, Android.Net.Uri uri)
+		{
+			Action = action;
+			data = uri;
 		}
 
 		/// <summary>An explicit intent for a component of the app (an activity or a service).</summary>
@@ -39,6 +47,14 @@ namespace Android.Content
 		public virtual ComponentName Component { get; }
 
 		internal Type ComponentType { get; }
+
+		public virtual ActivityFlags Flags { get; set; }
+
+		public virtual Intent AddFlags (ActivityFlags flags)
+		{
+			Flags |= flags;
+			return this;
+		}
 
 		public virtual Intent SetData (Android.Net.Uri data)
 		{
@@ -64,6 +80,8 @@ namespace Android.Content
 				parts.Add ("act=" + Action);
 			if (data != null)
 				parts.Add ("dat=" + data);
+			if (Flags != 0)
+				parts.Add ("flg=" + Flags);
 			if (Component != null)
 				parts.Add ("cmp=" + Component.ClassName);
 			if (extras.Count > 0)
@@ -104,5 +122,12 @@ namespace Android.Content
 		}
 
 		public virtual string ClassName { get; }
+	}
+
+	[Flags]
+	public enum ActivityFlags
+	{
+		SingleTop = 536870912,
+		ClearTop = 67108864,
 	}
 }

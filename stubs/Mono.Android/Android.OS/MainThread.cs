@@ -50,7 +50,7 @@ namespace Android.OS
 			if (action == null)
 				throw new ArgumentNullException (nameof (action));
 			lock (gate) {
-				items.Add (new Item { Due = Environment.TickCount64 + (long) Math.Max (0, delay.TotalMilliseconds), Sequence = ++sequence, Action = action });
+				items.Add (new Item { Due = System.Environment.TickCount64 + (long) Math.Max (0, delay.TotalMilliseconds), Sequence = ++sequence, Action = action });
 				Monitor.PulseAll (gate);
 			}
 		}
@@ -79,7 +79,7 @@ namespace Android.OS
 		static Item TakeDue ()
 		{
 			lock (gate) {
-				var now = Environment.TickCount64;
+				var now = System.Environment.TickCount64;
 				Item first = null;
 				foreach (var item in items) {
 					if (item.Due <= now && (first == null || item.Due < first.Due || (item.Due == first.Due && item.Sequence < first.Sequence)))
@@ -94,10 +94,10 @@ namespace Android.OS
 		/// <summary>Blocks until an item is due or the timeout passes; true when one is due.</summary>
 		internal static bool WaitForWork (TimeSpan timeout)
 		{
-			var deadline = Environment.TickCount64 + (long) Math.Max (0, timeout.TotalMilliseconds);
+			var deadline = System.Environment.TickCount64 + (long) Math.Max (0, timeout.TotalMilliseconds);
 			lock (gate) {
 				while (true) {
-					var now = Environment.TickCount64;
+					var now = System.Environment.TickCount64;
 					var nextDue = long.MaxValue;
 					foreach (var item in items)
 						nextDue = Math.Min (nextDue, item.Due);

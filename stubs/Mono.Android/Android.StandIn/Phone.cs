@@ -1,9 +1,10 @@
 // Stands in for the phone around the app: its launcher and lifecycle calls, the main-thread queue,
 // the device folder, and what the system shows or does for the app (alert dialogs and action
-// sheets, URIs opened in the browser, started services, broadcast delivery). The screen driver
-// (stubs/AndroidHost) uses this public API.
+// sheets, URIs opened in the browser, started activities and services, notifications, analytics
+// hits, broadcast delivery). The screen driver (stubs/AndroidHost) uses this public API.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Threading;
 using Android.App;
 using Android.Content;
@@ -17,6 +18,8 @@ namespace Android.StandIn
 		static readonly List<PendingAlert> alerts = new List<PendingAlert> ();
 		static readonly List<Uri> openedUris = new List<Uri> ();
 		static readonly List<Intent> startedIntents = new List<Intent> ();
+		static readonly SortedDictionary<int, Notification> notifications = new SortedDictionary<int, Notification> ();
+		static readonly List<string> analyticsHits = new List<string> ();
 		static readonly List<(Context Context, BroadcastReceiver Receiver, IntentFilter Filter)> receivers = new List<(Context, BroadcastReceiver, IntentFilter)> ();
 		static string deviceFolder;
 
@@ -24,11 +27,18 @@ namespace Android.StandIn
 
 		/// <summary>
 		/// The app's private storage (Context.GetDatabasePath puts databases/ under it). Defaults to
-		/// the user's Personal folder; set it before the app starts.
+		/// the user's Personal folder; set it before the app starts. Setting it also points HOME (the
+		/// app's SpecialFolder.Personal) at its "files" folder, as Mono.Android does with the app's
+		/// files directory.
 		/// </summary>
 		public static string DeviceFolder {
-			get { return deviceFolder ?? Environment.GetFolderPath (Environment.SpecialFolder.Personal); }
-			set { deviceFolder = value; }
+			get { return deviceFolder ?? System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal); }
+			set {
+				deviceFolder = Path.GetFullPath (value);
+				var files = Path.Combine (deviceFolder, "files");
+				Directory.CreateDirectory (files);
+				System.Environment.SetEnvironmentVariable ("HOME", files);
+			}
 		}
 
 		// The activity
@@ -125,11 +135,27 @@ namespace Android.StandIn
 			}
 		}
 
-		/// <summary>The intents the app started services with, in order.</summary>
+		/// <summary>The intents the app started activities and services with, in order.</summary>
 		public static IReadOnlyList<Intent> StartedIntents {
 			get {
 				lock (gate)
 					return startedIntents.ToArray ();
+			}
+		}
+
+		/// <summary>The notifications the app shows in the status bar, by id.</summary>
+		public static IReadOnlyDictionary<int, Notification> Notifications {
+			get {
+				lock (gate)
+					return new SortedDictionary<int, Notification> (notifications);
+			}
+		}
+
+		/// <summary>The analytics hits the app sent, in order (as printed).</summary>
+		public static IReadOnlyList<string> AnalyticsHits {
+			get {
+				lock (gate)
+					return analyticsHits.ToArray ();
 			}
 		}
 
@@ -151,16 +177,45 @@ namespace Android.StandIn
 				openedUris.Add (uri);
 		}
 
-		// Services and broadcasts
+		internal static void Notify (int id, Notification notification)
+		{
+			lock (gate)
+				notifications [id] = notification;
+		}
 
+		internal static void CancelNotification (int id)
+		{
+			lock (gate)
+				notifications.Remove (id);
+		}
+
+		internal static void AddAnalyticsHit (string hit)
+		{
+			lock (gate)
+				analyticsHits.Add (hit);
+			Console.WriteLine ("Analytics hit: " + hit);
+		}
+
+		// Activities, services and broadcasts
+
+		internal static void StartActivity (Intent intent)
+		{
+			lock (gate)
+				startedIntents.Add (intent);
+		}
+
+		/// <summary>The service is created on the main thread, once it is free (after the caller's
+		/// lifecycle call), and an IntentService then handles the intent on a worker thread.</summary>
 		internal static ComponentName StartService (Intent intent)
 		{
 			lock (gate)
 				startedIntents.Add (intent);
 			var type = intent.ComponentType;
 			if (type != null && typeof (IntentService).IsAssignableFrom (type)) {
-				var service = (IntentService) Activator.CreateInstance (type);
-				new Thread (() => service.HandleIntent (intent)) { IsBackground = true, Name = type.Name }.Start ();
+				MainThread.Post (() => {
+					var service = (IntentService) Activator.CreateInstance (type);
+					new Thread (() => service.HandleIntent (intent)) { IsBackground = true, Name = type.Name }.Start ();
+				});
 			}
 			return intent.Component;
 		}
