@@ -27,17 +27,16 @@ namespace Android.StandIn
 
 		/// <summary>
 		/// The app's private storage (Context.GetDatabasePath puts databases/ under it). Defaults to
-		/// the user's Personal folder; set it before the app starts. Setting it also points HOME (the
-		/// app's SpecialFolder.Personal) at its "files" folder, as Mono.Android does with the app's
-		/// files directory.
+		/// the user's Personal folder; set it before the app starts. Setting it also points HOME at it,
+		/// as Mono.Android points HOME at the app's own folder, so the app's SpecialFolder.Personal
+		/// (on .NET for Linux: $HOME/Documents) is its Documents folder.
 		/// </summary>
 		public static string DeviceFolder {
 			get { return deviceFolder ?? System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal); }
 			set {
 				deviceFolder = Path.GetFullPath (value);
-				var files = Path.Combine (deviceFolder, "files");
-				Directory.CreateDirectory (files);
-				System.Environment.SetEnvironmentVariable ("HOME", files);
+				Directory.CreateDirectory (Path.Combine (deviceFolder, "Documents"));
+				System.Environment.SetEnvironmentVariable ("HOME", deviceFolder);
 			}
 		}
 

@@ -1,8 +1,10 @@
 // Stands in for Xamarin.Forms' Android platform (Forms.Init's AndroidPlatformServices, the system
 // resources provider, the device info, the ticker and the platform that shows alerts) without a
-// screen: work goes to the main-thread queue, and alerts and action sheets wait in
-// Android.StandIn.Phone until the screen answers them.
+// screen: work goes to the main-thread queue, alerts and action sheets wait in
+// Android.StandIn.Phone until the screen answers them, and pages get OnAppearing and
+// OnDisappearing when they become or stop being the page on top, as the renderers send them.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
@@ -20,6 +22,10 @@ namespace Xamarin.Forms.Platform.Android
 	static class HeadlessPlatform
 	{
 		static readonly object subscriber = new object ();
+		static readonly HashSet<Element> watched = new HashSet<Element> ();
+		static Application current;
+		static List<Page> shown = new List<Page> ();
+		static bool updatePosted;
 
 		internal static void Install ()
 		{
@@ -39,8 +45,16 @@ namespace Xamarin.Forms.Platform.Android
 		/// </summary>
 		internal static void Attach (Application application)
 		{
+			current = application;
 			Track (application);
 			application.ModalPushing += (sender, e) => Track (e.Modal);
+			application.ModalPushed += (sender, e) => PostUpdate ();
+			application.ModalPopped += (sender, e) => PostUpdate ();
+			application.PropertyChanged += (sender, e) => {
+				if (e.PropertyName == nameof (Application.MainPage))
+					PostUpdate ();
+			};
+			PostUpdate ();
 		}
 
 		static void Track (Element root)
@@ -51,8 +65,58 @@ namespace Xamarin.Forms.Platform.Android
 
 		static void Enable (Element element)
 		{
-			foreach (var visual in new [] { element }.Concat (((IElementController) element).Descendants ()).OfType<VisualElement> ())
+			foreach (var visual in new [] { element }.Concat (((IElementController) element).Descendants ()).OfType<VisualElement> ()) {
 				visual.IsPlatformEnabled = true;
+				Watch (visual);
+			}
+		}
+
+		/// <summary>A navigation page's pushes and pops and a tabbed page's tab changes change the page on top.</summary>
+		static void Watch (VisualElement element)
+		{
+			if (!watched.Add (element))
+				return;
+			if (element is NavigationPage navigation) {
+				navigation.Pushed += (sender, e) => PostUpdate ();
+				navigation.Popped += (sender, e) => PostUpdate ();
+				navigation.PoppedToRoot += (sender, e) => PostUpdate ();
+			} else if (element is MultiPage<Page> multi) {
+				multi.CurrentPageChanged += (sender, e) => PostUpdate ();
+			}
+		}
+
+		/// <summary>The pages shown are updated once the main thread is free, as after a layout pass.</summary>
+		static void PostUpdate ()
+		{
+			if (updatePosted)
+				return;
+			updatePosted = true;
+			MainThread.Post (UpdateShownPages);
+		}
+
+		/// <summary>
+		/// The pages on top: the last modal page (or the main page) and, through each navigation or
+		/// tabbed page, its current page. Pages that left it disappear (innermost first); pages that
+		/// joined it appear (outermost first).
+		/// </summary>
+		static void UpdateShownPages ()
+		{
+			updatePosted = false;
+			var chain = new List<Page> ();
+			var root = current?.MainPage;
+			var modals = root?.Navigation.ModalStack;
+			for (var page = modals != null && modals.Count > 0 ? modals [modals.Count - 1] : root; page != null; page = (page as IPageContainer<Page>)?.CurrentPage)
+				chain.Add (page);
+			for (var i = shown.Count - 1; i >= 0; i--) {
+				if (!chain.Contains (shown [i]))
+					shown [i].SendDisappearing ();
+			}
+			var before = shown;
+			shown = chain;
+			foreach (var page in chain) {
+				if (!before.Contains (page))
+					page.SendAppearing ();
+			}
 		}
 
 		internal static bool SendBackButtonPressed (Application application)
