@@ -9,9 +9,15 @@ namespace LandeDor.Tests
     /// folder: the first use sets up a guest.
     /// </summary>
     [Collection("BackEnd")]
-    public class StartTests
+    public class StartTests : IDisposable
     {
-        private static string NewDevice() => Path.Combine(Path.GetTempPath(), "landedor-test-" + Guid.NewGuid().ToString("N"));
+        private readonly string device = Path.Combine(Path.GetTempPath(), "landedor-test-" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            if (Directory.Exists(device))
+                Directory.Delete(device, true);
+        }
 
         private static void FillGuest(AndroidHostDriver phone, string lastName)
         {
@@ -29,7 +35,6 @@ namespace LandeDor.Tests
         [Fact]
         public void Guest_setup_opens_the_main_menu_and_a_second_start_opens_it_again()
         {
-            var device = NewDevice();
             using (var phone = AndroidHostDriver.Start(device))
             {
                 FillGuest(phone, "Guest");
@@ -50,7 +55,7 @@ namespace LandeDor.Tests
         [Fact]
         public void An_empty_last_name_is_refused_and_the_setup_page_stays()
         {
-            using (var phone = AndroidHostDriver.Start(NewDevice()))
+            using (var phone = AndroidHostDriver.Start(device))
             {
                 FillGuest(phone, "");
                 var alert = phone.WaitFor(s => s.Contains("-- alert:"));
