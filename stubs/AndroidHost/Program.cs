@@ -2,7 +2,7 @@
 // launcher, a startMeeting link or a tapped notification would give, then shows the page on top and
 // takes the user's taps and typing as commands (see Screen).
 //
-//   dotnet run --project stubs/AndroidHost [-- --device DIR] [--link URL | --notification JSON]
+//   dotnet run --project stubs/AndroidHost [-- --device DIR] [--line NUMBER] [--link URL | --notification JSON]
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
@@ -29,8 +29,9 @@ namespace AndroidHost
 				case "--device": device = value; i++; break;
 				case "--link": link = value; i++; break;
 				case "--notification": notification = value; i++; break;
+				case "--line": Phone.LineNumber = value; i++; break;
 				default:
-					Console.Error.WriteLine ("usage: AndroidHost [--device DIR] [--link URL | --notification JSON]");
+					Console.Error.WriteLine ("usage: AndroidHost [--device DIR] [--line NUMBER] [--link URL | --notification JSON]");
 					return 2;
 				}
 			}

@@ -1,7 +1,8 @@
 // Stands in for the phone's screen and touch: renders the page on top (its title, tabs, toolbar items,
 // and each visible label, entry, button, switch, picker, list row and tappable image, numbered), the
-// alert or action sheet waiting for an answer, the URIs and intents the app opened or started and its
-// notifications; and carries out the user's commands on them. Used on the app's main thread.
+// alert or action sheet waiting for an answer, the URIs and intents the app opened or started, the
+// calls the phone placed and the app's notifications; and carries out the user's commands on them.
+// Used on the app's main thread.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -17,7 +18,7 @@ namespace AndroidHost
 	public sealed class Screen
 	{
 		/// <summary>The commands, as the screen's last line before each prompt explains them.</summary>
-		public const string Commands = "tap N | type N text | pick N ROW (pick N lists its rows) | back | home | resume | push JSON | quit";
+		public const string Commands = "tap N | type N text | pick N ROW (pick N lists its rows) | back | home | resume | push JSON | dial TEL | quit";
 
 		static readonly MethodInfo sendTapped = typeof (TapGestureRecognizer).GetMethod ("SendTapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (View) }, null);
 
@@ -96,6 +97,10 @@ namespace AndroidHost
 			case "push":
 				// A push for the app: the "TransferMeeting" broadcast, which the app receives while in front.
 				Android.App.Application.Context.SendBroadcast (new Intent ("TransferMeeting").PutExtra ("NotificationString", rest));
+				return null;
+			case "dial":
+				// The user dials on the phone's own dialler (outside the app): a number and its tones.
+				Phone.PlaceCall (rest);
 				return null;
 			}
 			if (inBackground)
@@ -320,7 +325,7 @@ namespace AndroidHost
 				Collect (child, labels);
 		}
 
-		/// <summary>What the phone shows around the app: opened URIs, started activities, notifications.</summary>
+		/// <summary>What the phone shows around the app: opened URIs, started activities, calls, notifications.</summary>
 		void RenderSystem ()
 		{
 			foreach (var uri in Phone.OpenedUris)
@@ -328,6 +333,8 @@ namespace AndroidHost
 			// Other apps' activities (a call, a web page): the app's own services are not on the screen.
 			foreach (var intent in Phone.StartedIntents.Where (i => i.Component == null))
 				text.AppendLine ("started: " + intent);
+			foreach (var call in Phone.Calls)
+				text.AppendLine ("call: " + call);
 			foreach (var notification in Phone.Notifications)
 				text.AppendLine ("notification " + notification.Key + ": " + notification.Value);
 		}

@@ -1,7 +1,7 @@
 // Stands in for the phone around the app: its launcher and lifecycle calls, the main-thread queue,
 // the device folder, and what the system shows or does for the app (alert dialogs and action
-// sheets, URIs opened in the browser, started activities and services, notifications, analytics
-// hits, broadcast delivery). The screen driver (stubs/AndroidHost) uses this public API.
+// sheets, URIs opened in the browser, started activities and services, calls placed, notifications,
+// analytics hits, broadcast delivery). The screen driver (stubs/AndroidHost) uses this public API.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,6 +18,7 @@ namespace Android.StandIn
 		static readonly List<PendingAlert> alerts = new List<PendingAlert> ();
 		static readonly List<Uri> openedUris = new List<Uri> ();
 		static readonly List<Intent> startedIntents = new List<Intent> ();
+		static readonly List<PhoneCall> calls = new List<PhoneCall> ();
 		static readonly SortedDictionary<int, Notification> notifications = new SortedDictionary<int, Notification> ();
 		static readonly List<string> analyticsHits = new List<string> ();
 		static readonly List<(Context Context, BroadcastReceiver Receiver, IntentFilter Filter)> receivers = new List<(Context, BroadcastReceiver, IntentFilter)> ();
@@ -39,6 +40,9 @@ namespace Android.StandIn
 				System.Environment.SetEnvironmentVariable ("HOME", deviceFolder);
 			}
 		}
+
+		/// <summary>The phone's own number: the caller id of the calls it places (none when null).</summary>
+		public static string LineNumber { get; set; }
 
 		// The activity
 
@@ -142,6 +146,24 @@ namespace Android.StandIn
 			}
 		}
 
+		/// <summary>The calls the phone placed (the app's ACTION_CALL intents, or dialled by the user), in order.</summary>
+		public static IReadOnlyList<PhoneCall> Calls {
+			get {
+				lock (gate)
+					return calls.ToArray ();
+			}
+		}
+
+		/// <summary>The phone dials a tel: number with its tones; the call dials in to the meeting bridge.</summary>
+		public static PhoneCall PlaceCall (string dialled)
+		{
+			var call = new PhoneCall (dialled);
+			lock (gate)
+				calls.Add (call);
+			call.Place (LineNumber);
+			return call;
+		}
+
 		/// <summary>The notifications the app shows in the status bar, by id.</summary>
 		public static IReadOnlyDictionary<int, Notification> Notifications {
 			get {
@@ -201,6 +223,8 @@ namespace Android.StandIn
 		{
 			lock (gate)
 				startedIntents.Add (intent);
+			if (intent.Action == Intent.ActionCall && intent.Data != null)
+				PlaceCall (intent.Data.ToString ());
 		}
 
 		/// <summary>The service is created on the main thread, once it is free (after the caller's
