@@ -1,0 +1,70 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace LandeDor.Tests
+{
+    /// <summary>
+    /// Connecting the meeting's audio (issue 11), from the program's start through the screens: Alice,
+    /// set up as account holder on a phone whose own number is her mobile number, starts her audio
+    /// conference and joins its audio each way; each test ends the meeting so the bridge is left empty.
+    /// </summary>
+    [Collection("BackEnd")]
+    public class AudioJobTests : IDisposable
+    {
+        private const string Mobile = "4045550199";
+        private const string Me = "row: Alice Archer (Host)";
+        private readonly string device = Path.Combine(Path.GetTempPath(), "landedor-test-" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            if (Directory.Exists(device))
+                Directory.Delete(device, true);
+        }
+
+        /// <summary>Account-holder setup as Alice, then Start My Meeting on her audio conference: the Start page.</summary>
+        private AndroidHostDriver StartMyMeeting(Action<AndroidHostDriver> beforeStart = null)
+        {
+            var phone = AndroidHostDriver.Start(device, "--line", Mobile);
+            phone.WaitFor(s => s.StartsWith("== Setup ==") && s.Contains("Account Holder (shown)"));
+            phone.Type("Client ID", "100001");
+            phone.Type("Password", "alice123");
+            phone.Type("Mobile Number", Mobile);
+            phone.WaitFor(s => s.Contains("\"" + Mobile + "\""));
+            phone.Tap("button: Complete Setup");
+            phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+            beforeStart?.Invoke(phone);
+            phone.Tap("label: Start My Meeting");
+            phone.WaitFor(s => s.Contains("row: Alice's Audio Conference"));
+            phone.Tap("row: Alice's Audio Conference");
+            phone.WaitFor(s => s.Contains("button: Connect Me"));
+            return phone;
+        }
+
+        /// <summary>Waits until I am in the roster with no overlay over it, then ends the meeting for everyone.</summary>
+        private static string InTheRosterThenEnd(AndroidHostDriver phone)
+        {
+            var meeting = phone.WaitFor(s => s.Contains(Me) && !s.Contains("(working...)") && !s.Contains("-- alert:"));
+            phone.Tap("toolbar: Exit Meeting");
+            phone.WaitFor(s => s.Contains("-- alert: End Meeting --"));
+            phone.Send("tap 1");
+            phone.WaitFor(s => s.Contains("label: Start My Meeting") && !s.Contains("-- alert:"));
+            return meeting;
+        }
+
+        [Fact]
+        public void J17_connect_me_joins_over_the_softphone_and_shows_me_in_the_roster()
+        {
+            using (var phone = StartMyMeeting())
+            {
+                phone.Tap("button: Connect Me");
+                var joining = Stopwatch.StartNew();
+                var meeting = InTheRosterThenEnd(phone);
+                // Without my SIP leg recognised, the overlay would stay until 15 s after the call was answered.
+                Assert.True(joining.Elapsed < TimeSpan.FromSeconds(12), "joined after " + joining.Elapsed);
+                Assert.DoesNotContain("started:", meeting);
+            }
+        }
+    }
+}
