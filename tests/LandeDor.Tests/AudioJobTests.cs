@@ -43,9 +43,9 @@ namespace LandeDor.Tests
         }
 
         /// <summary>Waits until I am in the roster with no overlay over it, then ends the meeting for everyone.</summary>
-        private static string InTheRosterThenEnd(AndroidHostDriver phone)
+        private static string InTheRosterThenEnd(AndroidHostDriver phone, string me = Me)
         {
-            var meeting = phone.WaitFor(s => s.Contains(Me) && !s.Contains("(working...)") && !s.Contains("-- alert:"));
+            var meeting = phone.WaitFor(s => s.Contains(me) && !s.Contains("(working...)") && !s.Contains("-- alert:"));
             phone.Tap("toolbar: Exit Meeting");
             phone.WaitFor(s => s.Contains("-- alert: End Meeting --"));
             phone.Send("tap 1");
@@ -96,6 +96,20 @@ namespace LandeDor.Tests
                 phone.WaitFor(s => s.Contains("\"4045550122\""));
                 phone.Tap("button: Call Me");
                 InTheRosterThenEnd(phone);
+            }
+        }
+
+        [Fact]
+        public void J19_dial_in_starts_the_call_with_the_passcode_tones_and_the_phone_joins_as_me()
+        {
+            using (var phone = StartMyMeeting())
+            {
+                phone.Tap("label: Dial In");
+                phone.WaitFor(s => s.Contains("row: USA - +1 800 555 0100"));
+                phone.Tap("row: USA - +1 800 555 0100");
+                var meeting = InTheRosterThenEnd(phone);
+                Assert.Contains("started: Intent { act=android.intent.action.CALL dat=tel:+1 800 555 0100,*,,1111111# }", meeting);
+                Assert.Contains("call: +1 800 555 0100,*,,1111111# (connected)", meeting);
             }
         }
     }
