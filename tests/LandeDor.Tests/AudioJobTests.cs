@@ -112,5 +112,22 @@ namespace LandeDor.Tests
                 Assert.Contains("call: +1 800 555 0100,*,,1111111# (connected)", meeting);
             }
         }
+
+        [Fact]
+        public void J20_already_dialed_in_knows_my_phone_by_its_number()
+        {
+            // Dialled with the participant passcode, my leg gets my name only when the app knows its number.
+            using (var phone = StartMyMeeting(p =>
+            {
+                p.Send("dial +1 404 555 0100,*,,2222222#");
+                p.WaitFor(s => s.Contains("(connected)"));
+            }))
+            {
+                phone.Tap("label: I've Already Dialed In");
+                var meeting = InTheRosterThenEnd(phone, "row: Alice Archer");
+                Assert.DoesNotContain("row: " + Mobile, meeting);
+                Assert.DoesNotContain("started:", meeting);
+            }
+        }
     }
 }
