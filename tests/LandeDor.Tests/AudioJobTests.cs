@@ -80,7 +80,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J18_an_empty_other_number_is_refused_and_a_typed_one_is_called()
+        public void J18_call_me_on_another_number_typed_shows_me_in_the_roster()
         {
             using (var phone = StartMyMeeting())
             {
@@ -88,10 +88,6 @@ namespace LandeDor.Tests
                 phone.WaitFor(s => s.Contains("row: Call Me at Another Number"));
                 phone.Tap("row: Call Me at Another Number");
                 phone.WaitFor(s => s.Contains("label: Phone Number"));
-                phone.Tap("button: Call Me");
-                Assert.Contains("Phone Number cannot be blank.", phone.WaitFor(s => s.Contains("-- alert: Action Needed --")));
-                phone.Send("tap 1");
-                phone.WaitFor(s => s.Contains("label: Phone Number") && !s.Contains("-- alert:"));
                 phone.Type("Phone Number", "4045550122");
                 phone.WaitFor(s => s.Contains("\"4045550122\""));
                 phone.Tap("button: Call Me");

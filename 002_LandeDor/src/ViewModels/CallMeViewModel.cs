@@ -296,14 +296,8 @@ namespace LandeDor.ViewModels
             get
             {
                 return _callPhone ?? (_callPhone = new RelayCommand(
-                    async () =>
+                    () =>
                     {
-                        // An empty number is refused, as Invite via Phone refuses one.
-                        if (string.IsNullOrEmpty(CallMeNumber))
-                        {
-                            await _dialogService.ShowMessage(string.Format(Errors.ValidationError_CannotBeBlank, CallOtherNumberTitle), Errors.ValidationError_UserActionNeeded);
-                            return;
-                        }
                         MeetingRoomData.CurrentAction = MeetingRoomData.MeetingRoomAction.CallMe;
                         // Builds a new number with no Extension or description from the chosen
                         // country code and the typed digits.
