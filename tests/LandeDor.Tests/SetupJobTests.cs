@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace LandeDor.Tests
+{
+    /// <summary>
+    /// The setup, settings and saved-meeting jobs (issue 9), each from the program's start on the seeded
+    /// accounts, through the screens.
+    /// </summary>
+    [Collection("BackEnd")]
+    public class SetupJobTests : IDisposable
+    {
+        private readonly string device = Path.Combine(Path.GetTempPath(), "landedor-test-" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            if (Directory.Exists(device))
+                Directory.Delete(device, true);
+        }
+
+        private static void FillAccount(AndroidHostDriver phone, string clientId, string password)
+        {
+            phone.WaitFor(s => s.StartsWith("== Setup ==") && s.Contains("Account Holder (shown)"));
+            phone.Type("Client ID", clientId);
+            phone.Type("Password", password);
+            phone.Type("Mobile Number", "4045550123");
+            phone.WaitFor(s => s.Contains("\"4045550123\""));
+            phone.Tap("button: Complete Setup");
+        }
+
+        /// <summary>Signs in as Alice and waits for the main menu.</summary>
+        private static void SignIn(AndroidHostDriver phone)
+        {
+            FillAccount(phone, "100001", "alice123");
+            phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+        }
+
+        [Fact]
+        public void J1_account_holder_setup_opens_the_full_main_menu_and_a_second_start_opens_it_again()
+        {
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                SignIn(phone);
+                var menu = phone.WaitFor(s => s.Contains("Archer Analytics"));
+                foreach (var tile in new[] { "Start My Meeting", "Join a Meeting", "Invite Guests", "Edit Settings" })
+                    Assert.Contains("label: " + tile, menu);
+            }
+
+            using (var phone = AndroidHostDriver.Start(device))
+                Assert.Contains("label: Start My Meeting", phone.WaitFor(s => s.StartsWith("== ")));
+        }
+
+        [Fact]
+        public void J1_a_wrong_password_is_not_found_in_the_prefixed_environment_and_an_empty_one_is_refused()
+        {
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                FillAccount(phone, "qab/100001", "wrong");
+                Assert.Contains("-- alert: Account Not Found --", phone.WaitFor(s => s.Contains("-- alert:")));
+                phone.Send("tap 1");
+                phone.WaitFor(s => !s.Contains("-- alert:") && s.Contains("button: Complete Setup\n"));
+                phone.Tap("Forgot Password");
+                phone.WaitFor(s => s.Contains("/qab/ForgotPassword/?loc="));
+
+                phone.Type("Password", "");
+                phone.Tap("button: Complete Setup");
+                Assert.Contains("Password cannot be blank", phone.WaitFor(s => s.Contains("-- alert:")));
+                phone.Send("tap 1");
+                Assert.StartsWith("== Setup ==", phone.WaitFor(s => !s.Contains("-- alert:")));
+            }
+        }
+
+        [Fact]
+        public void J3_forgot_password_opens_the_browser_on_the_forgot_password_page()
+        {
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                phone.WaitFor(s => s.StartsWith("== Setup =="));
+                phone.Tap("Forgot Password");
+                phone.WaitFor(s => s.Contains("opened: https://127.0.0.1:") && s.Contains("/prod/ForgotPassword/?loc=en"));
+            }
+        }
+    }
+}
