@@ -81,5 +81,41 @@ namespace LandeDor.Tests
                 phone.WaitFor(s => s.Contains("opened: https://127.0.0.1:") && s.Contains("/prod/ForgotPassword/?loc=en"));
             }
         }
+        [Fact]
+        public void J11_J12_J13_a_saved_meeting_is_added_edited_and_deleted_and_an_empty_passcode_is_refused()
+        {
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                SignIn(phone);
+                phone.Tap("Edit Settings");
+                phone.WaitFor(s => s.StartsWith("== Settings =="));
+                phone.Tap("row: Meetings");
+                phone.WaitFor(s => s.StartsWith("== Meeting ==") && s.Contains("button: Cancel"));
+                phone.Type("Meeting Name", "Team call");
+                phone.Send("pick " + phone.Number("picker:") + " United Kingdom");
+                phone.Type("Dial-in Number", "2079460100");
+                phone.Tap("button: Save");
+                Assert.Contains("Passcode cannot be blank", phone.WaitFor(s => s.Contains("-- alert:")));
+                phone.Send("tap 1");
+                phone.WaitFor(s => !s.Contains("-- alert:") && s.Contains("button: Save\n"));
+                phone.Type("Passcode", "7222222");
+                phone.Tap("button: Save");
+
+                phone.WaitFor(s => s.StartsWith("== Settings ==") && s.Contains("row: Team call"));
+                phone.Tap("row: Team call");
+                var meeting = phone.WaitFor(s => s.StartsWith("== Meeting ==") && s.Contains("button: Delete"));
+                Assert.Contains("picker: United Kingdom", meeting);
+                Assert.Contains("\"7222222\"", meeting);
+                phone.Type("Meeting Name", "Board call");
+                phone.Tap("button: Save");
+
+                var settings = phone.WaitFor(s => s.StartsWith("== Settings ==") && s.Contains("row: Board call"));
+                Assert.DoesNotContain("Team call", settings);
+                phone.Tap("row: Board call");
+                phone.WaitFor(s => s.StartsWith("== Meeting ==") && s.Contains("button: Delete"));
+                phone.Tap("button: Delete");
+                Assert.DoesNotContain("Board call", phone.WaitFor(s => s.StartsWith("== Settings ==")));
+            }
+        }
     }
 }

@@ -36,6 +36,9 @@ namespace LandeDor.Views
             {
                 Init();
             }
+            // Rebuilds the menu (a meeting saved or deleted meanwhile) and lets the switch and
+            // picker act again; the first appearance after construction is skipped.
+            _vm.Refresh();
 
             listCustomMeetings.ItemsSource = _vm.MenuItems;
             if (UserData.Instance.isAccountHolder)
