@@ -117,5 +117,16 @@ namespace LandeDor.Tests
                 Assert.DoesNotContain("Board call", phone.WaitFor(s => s.StartsWith("== Settings ==")));
             }
         }
+        [Fact]
+        public void J39_back_on_the_main_menu_closes_the_app()
+        {
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                SignIn(phone);
+                phone.Send("back");
+                phone.WaitFor(s => s.Contains("The activity finished"));
+                Assert.True(phone.WaitForExit());
+            }
+        }
     }
 }
