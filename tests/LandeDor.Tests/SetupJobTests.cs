@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading;
 using Xunit;
 
 namespace LandeDor.Tests
@@ -126,6 +129,31 @@ namespace LandeDor.Tests
                 phone.Send("back");
                 phone.WaitFor(s => s.Contains("The activity finished"));
                 Assert.True(phone.WaitForExit());
+            }
+        }
+        [Fact]
+        public void J14_meeting_settings_shows_the_rooms_web_page_and_leaving_refreshes_the_client_info()
+        {
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                SignIn(phone);
+                phone.Tap("Edit Settings");
+                phone.WaitFor(s => s.StartsWith("== Settings =="));
+                phone.Tap("row: Meeting Settings");
+                var url = Regex.Match(phone.WaitFor(s => s.Contains("web page:")), @"web page: (\S+)").Groups[1].Value;
+                Assert.Contains("/prod/MeetingSettings/?token=", url);
+                using (var http = new HttpClient())
+                {
+                    var page = http.GetStringAsync(url).Result;
+                    Assert.Contains("Alice Archer", page);
+                    Assert.Contains("Conference id: 2001001", page);
+                }
+
+                var userData = Path.Combine(device, "Documents", "userdata.dat");
+                var saved = File.GetLastWriteTimeUtc(userData);
+                phone.Send("back");
+                phone.WaitFor(s => s.StartsWith("== Settings =="));
+                Assert.True(SpinWait.SpinUntil(() => File.GetLastWriteTimeUtc(userData) > saved, 30000));
             }
         }
     }
