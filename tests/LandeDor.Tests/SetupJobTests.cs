@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
+using System.Text;
+using System.Text.Json;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
@@ -154,6 +157,42 @@ namespace LandeDor.Tests
                 phone.Send("back");
                 phone.WaitFor(s => s.StartsWith("== Settings =="));
                 Assert.True(SpinWait.SpinUntil(() => File.GetLastWriteTimeUtc(userData) > saved, 30000));
+            }
+        }
+        /// <summary>The conferences whose guests this device follows for Alice, as the push server (the stand-in) has them.</summary>
+        private string FollowedConferences()
+        {
+            var config = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "AppConfig.json"))).RootElement;
+            var pulsar = config.GetProperty("Prod").GetProperty("PulsarUrl").GetString().Replace("{ServerHost}", config.GetProperty("ServerHost").GetString());
+            var device = File.ReadAllText(Path.Combine(this.device, "gms", "instance-id")).Trim() + ":";
+            using (var http = new HttpClient())
+            {
+                var login = http.PostAsync(pulsar + "login", new StringContent("{\"clientId\":\"100001\",\"password\":\"alice123\"}", Encoding.UTF8, "application/json")).Result;
+                var token = JsonDocument.Parse(login.Content.ReadAsStringAsync().Result).RootElement.GetProperty("token").GetString();
+                var answer = http.GetStringAsync(pulsar + "registry/" + config.GetProperty("Prod").GetProperty("PulsarAppId").GetString() + "/100001/subscribers?token=" + token).Result;
+                return string.Join(" ", JsonDocument.Parse(answer).RootElement.GetProperty("subscribers").EnumerateArray()
+                    .Where(s => s.GetProperty("registrationId").GetString().StartsWith(device))
+                    .SelectMany(s => s.GetProperty("subscribedEvents").EnumerateArray().Select(e => e.GetString())));
+            }
+        }
+
+        [Fact]
+        public void J15_guest_notifications_follow_the_chosen_room_on_the_push_server_until_switched_off()
+        {
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                SignIn(phone);
+                phone.Tap("Edit Settings");
+                phone.WaitFor(s => s.StartsWith("== Settings =="));
+                phone.Tap("switch: off");
+                Assert.True(SpinWait.SpinUntil(() => FollowedConferences() == "APJ:2001001 APL:2001001", 30000));
+
+                phone.WaitFor(s => s.Contains("switch: on"));
+                phone.Send("pick " + phone.Number("picker:") + " Meeting Room");
+                Assert.True(SpinWait.SpinUntil(() => FollowedConferences() == "APJ:2001002 APL:2001002", 30000));
+
+                phone.Tap("switch: on");
+                Assert.True(SpinWait.SpinUntil(() => FollowedConferences() == "", 30000));
             }
         }
     }
