@@ -195,5 +195,29 @@ namespace LandeDor.Tests
                 Assert.True(SpinWait.SpinUntil(() => FollowedConferences() == "", 30000));
             }
         }
+        /// <summary>Starts the app on a first use whose device folder holds the old app's store (MainActivity.OldDataStore).</summary>
+        private AndroidHostDriver StartWithOldApp(string name, string store)
+        {
+            var folder = Path.Combine(device, name, "Documents");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "com.jalterio.landedor.html5.cache.UserInfoStore"), store);
+            return AndroidHostDriver.Start(Path.GetDirectoryName(folder));
+        }
+
+        [Fact]
+        public void J4_the_old_apps_settings_carry_over_an_account_holder_signs_in_and_a_guest_is_set_up()
+        {
+            using (var phone = StartWithOldApp("host", "{\"ClientId\":\"100002\",\"Password\":\"bob456\",\"PhoneNumber\":\"7700900123\",\"CountryCode\":\"+44\",\"DeviceRegistrationID\":\"old-reg\"}"))
+            {
+                var menu = phone.WaitFor(s => s.Contains("Brandt Logistics"));
+                Assert.Contains("label: Start My Meeting", menu);
+            }
+
+            using (var phone = StartWithOldApp("guest", "{\"FirstName\":\"Gina\",\"LastName\":\"Guest\",\"PhoneNumber\":\"4045550123\",\"CountryCode\":\"+1\"}"))
+            {
+                var menu = phone.WaitFor(s => s.Contains("label: Join a Meeting"));
+                Assert.DoesNotContain("Start My Meeting", menu);
+            }
+        }
     }
 }
