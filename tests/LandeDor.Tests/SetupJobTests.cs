@@ -219,5 +219,34 @@ namespace LandeDor.Tests
                 Assert.DoesNotContain("Start My Meeting", menu);
             }
         }
+        [Fact]
+        public void J16_with_diagnostics_on_the_softphone_writes_its_log_during_a_voip_call()
+        {
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                SignIn(phone);
+                phone.Tap("Edit Settings");
+                phone.WaitFor(s => s.StartsWith("== Settings =="));
+                phone.Send("tap " + phone.Number("switch:", "Enable Diagnostics"));
+                phone.WaitFor(s => Regex.IsMatch(s, @"Enable Diagnostics\n\[\d+\] switch: on"));
+                phone.Send("back");
+                phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+                phone.Tap("Start My Meeting");
+                phone.WaitFor(s => s.Contains("row: Alice's Audio Conference"));
+                phone.Tap("row: Alice's Audio Conference");
+                phone.WaitFor(s => s.Contains("button: Connect Me"));
+                phone.Tap("button: Connect Me");
+                phone.WaitFor(s => s.Contains("row: Alice Archer"));
+                phone.Tap("Exit Meeting");
+                phone.WaitFor(s => s.Contains("-- alert: End Meeting"));
+                phone.Send("tap 1");
+                phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+            }
+
+            var log = File.ReadAllText(Path.Combine(device, "sdcard", "LandeDor", "Diagnostics.log"));
+            Assert.Contains("Log started", log);
+            Assert.Contains("Dialing sip:", log);
+            Assert.Contains("Log ended", log);
+        }
     }
 }
