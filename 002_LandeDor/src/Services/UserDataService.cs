@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using LandeDor.Models;
 using Newtonsoft.Json;
@@ -19,6 +20,10 @@ namespace LandeDor.Services
         private const int KeyIterations = 10000;
         private const int KeyLength = 32;
         private const int IvLength = 16;
+
+        // One save at a time: the sign-in's save and the push registration's save run together,
+        // and a second writer of the one file fails while the first holds it.
+        private static readonly SemaphoreSlim saveLock = new SemaphoreSlim(1, 1);
 
         private readonly IAppConfig _appConfig;
         private readonly IStorageService _storageService;
@@ -59,6 +64,7 @@ namespace LandeDor.Services
 
         public async Task<bool> SaveUserData(UserData data)
         {
+            await saveLock.WaitAsync().ConfigureAwait(false);
             try
             {
                 byte[] key = await GetKey().ConfigureAwait(false);
@@ -69,6 +75,10 @@ namespace LandeDor.Services
             {
                 Util.Log("User data could not be saved: " + e.Message);
                 return false;
+            }
+            finally
+            {
+                saveLock.Release();
             }
         }
 
