@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using System.Text;
+using SQLite;
+using Xunit;
+
+namespace LandeDor.Tests
+{
+    /// <summary>
+    /// Bob (100002) set up as an account holder through the setup screens, once; each test works on
+    /// a copy of that device folder.
+    /// </summary>
+    public sealed class SignedInHost : IDisposable
+    {
+        public readonly string Device = NewFolder();
+
+        public SignedInHost()
+        {
+            using (var phone = AndroidHostDriver.Start(Device))
+            {
+                MeetingJobTests.SetUpHost(phone, "100002", "bob456");
+                phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+                phone.Send("quit");
+                phone.WaitForExit();
+            }
+        }
+
+        public static string NewFolder() => Path.Combine(Path.GetTempPath(), "landedor-test-" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose() => Directory.Delete(Device, true);
+    }
+
+    /// <summary>
+    /// Starting one's own meeting, joining a saved one, a startMeeting link, a push payload and the
+    /// old app's meetings, each from the program's start.
+    /// </summary>
+    [Collection("BackEnd")]
+    public class MeetingJobTests : IClassFixture<SignedInHost>, IDisposable
+    {
+        private const string StartPage = "label: I've Already Dialed In";
+        private readonly string device = SignedInHost.NewFolder();
+        private readonly SignedInHost host;
+
+        public MeetingJobTests(SignedInHost host) => this.host = host;
+
+        public void Dispose()
+        {
+            if (Directory.Exists(device))
+                Directory.Delete(device, true);
+        }
+
+        internal static void SetUpHost(AndroidHostDriver phone, string clientId, string password)
+        {
+            phone.WaitFor(s => s.StartsWith("== Setup ==") && s.Contains("tabs:"));
+            phone.Type("Client ID or E-mail", clientId);
+            phone.WaitFor(s => s.Contains("\"" + clientId + "\""));
+            phone.Type("Password", password);
+            phone.Type("Mobile Number", "4045550123");
+            phone.WaitFor(s => s.Contains("\"4045550123\""));
+            phone.Tap("button: Complete Setup");
+        }
+
+        /// <summary>Starts the app on a copy of the signed-in host's device folder.</summary>
+        private AndroidHostDriver StartAsHost(params string[] options)
+        {
+            foreach (var file in Directory.GetFiles(host.Device, "*", SearchOption.AllDirectories))
+            {
+                var copy = Path.Combine(device, Path.GetRelativePath(host.Device, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy);
+            }
+            return AndroidHostDriver.Start(device, options);
+        }
+
+        private static string Link(string number, string passcode) =>
+            "https://x.meetings.example/startMeeting?meetingId=" + number + "&spid=" + Convert.ToBase64String(Encoding.UTF8.GetBytes(passcode)).TrimEnd('=');
+
+        private static string Push(string confId, string eventType, bool showTransferDialog) =>
+            "{\"data\":{\"audio_conf_id\":\"" + confId + "\",\"event_type\":\"" + eventType + "\",\"ShowTransferDialog\":" + (showTransferDialog ? "true" : "false") + "}}";
+
+        /// <summary>Taps the main menu's tile and the row of its list; returns the start page or an alert.</summary>
+        private static string Pick(AndroidHostDriver phone, string tile, string row, bool wait = true)
+        {
+            phone.WaitFor(s => s.Contains("label: " + tile));
+            phone.Tap("label: " + tile);
+            phone.WaitFor(s => s.Contains("row: " + row));
+            phone.Tap("row: " + row);
+            return wait ? phone.WaitFor(s => s.Contains("-- alert:") || s.Contains(StartPage)) : null;
+        }
+
+        [Fact]
+        public void Start_my_meeting_opens_the_start_page_of_the_picked_room_with_call_me_disabled_where_the_room_says_so()
+        {
+            using (var phone = StartAsHost())
+            {
+                var start = Pick(phone, "Start My Meeting", "Bob's Audio Conference");
+                Assert.Contains("button: Connect Me", start);
+                Assert.Contains("button: Call Me (disabled)", start);
+                Assert.Contains("Call Me is not available for this meeting.", start);
+                Assert.Contains("label: Dial In", start);
+
+                phone.Send("back");
+                start = Pick(phone, "Start My Meeting", "Bob's Meeting Room");
+                Assert.Contains("button: Call Me\n", start);
+            }
+        }
+    }
+}
