@@ -104,5 +104,33 @@ namespace LandeDor.Tests
                 Assert.Contains("button: Call Me\n", start);
             }
         }
+
+        [Fact]
+        public void A_saved_meeting_is_joined_as_a_guest_and_a_wrong_passcode_gives_meeting_not_found()
+        {
+            using (var phone = StartAsHost())
+            {
+                foreach (var (name, passcode) in new[] { ("Alice AC", "2222222"), ("Wrong", "9999999") })
+                {
+                    Pick(phone, "Join a Meeting", "Add a Meeting", false);
+                    phone.WaitFor(s => s.Contains("label: Meeting Name"));
+                    phone.Type("Meeting Name", name);
+                    phone.Type("Dial-in Number", "8005550100");
+                    phone.Type("Passcode", passcode);
+                    phone.WaitFor(s => s.Contains("\"" + passcode + "\""));
+                    phone.Tap("button: Save");
+                }
+
+                var alert = Pick(phone, "Join a Meeting", "Wrong");
+                Assert.Contains("-- alert: Meeting Not Found --", alert);
+                phone.Send("tap 1");
+
+                var start = Pick(phone, "Join a Meeting", "Alice AC");
+                Assert.Contains("button: Call Me\n", start);
+                phone.Tap("button: Connect Me");
+                var meeting = phone.WaitFor(s => s.Contains("label: Connected"));
+                Assert.DoesNotContain("Invite Guests", meeting);
+            }
+        }
     }
 }
