@@ -132,5 +132,38 @@ namespace LandeDor.Tests
                 Assert.DoesNotContain("Invite Guests", meeting);
             }
         }
+
+        [Fact]
+        public void A_startMeeting_link_joins_as_a_guest_and_opens_ones_own_room_as_host()
+        {
+            using (var phone = StartAsHost("--link", Link("8005550100", "2222222")))
+            {
+                var start = phone.WaitFor(s => s.Contains(StartPage));
+                Assert.Contains("button: Call Me\n", start);
+            }
+            Dispose();
+
+            using (var phone = StartAsHost("--link", Link("442079460100", "7222222")))
+            {
+                phone.WaitFor(s => s.Contains(StartPage));
+                phone.Tap("button: Connect Me");
+                var meeting = phone.WaitFor(s => s.Contains("Bob Brandt (Host)"));
+                Assert.Contains("toolbar: Invite Guests", meeting);
+            }
+        }
+
+        [Fact]
+        public void A_link_with_one_parameter_leaves_the_main_menu_and_on_a_first_start_setup_shows()
+        {
+            using (var phone = StartAsHost("--link", "https://x.meetings.example/startMeeting?meetingId=442079460100"))
+            {
+                var menu = phone.WaitFor(s => s.StartsWith("== "));
+                Assert.Contains("[2] label: Start My Meeting", menu);
+            }
+            Dispose();
+
+            using (var phone = AndroidHostDriver.Start(device, "--link", Link("442079460100", "7222222")))
+                Assert.StartsWith("== Setup ==", phone.WaitFor(s => s.StartsWith("== ")));
+        }
     }
 }
