@@ -165,5 +165,35 @@ namespace LandeDor.Tests
             using (var phone = AndroidHostDriver.Start(device, "--link", Link("442079460100", "7222222")))
                 Assert.StartsWith("== Setup ==", phone.WaitFor(s => s.StartsWith("== ")));
         }
+
+        [Fact]
+        public void A_transfer_push_for_ones_own_room_asks_then_starts_it()
+        {
+            using (var phone = StartAsHost("--notification", Push("2002001", "CTF", true)))
+            {
+                var alert = phone.WaitFor(s => s.Contains("-- alert:"));
+                Assert.Contains("Transfer the meeting to this device?", alert);
+                phone.Send("tap 1");
+                var start = phone.WaitFor(s => s.Contains(StartPage));
+                Assert.Contains("button: Call Me (disabled)", start);
+            }
+        }
+
+        [Fact]
+        public void A_push_for_another_conference_joins_it_and_guest_arrival_pushes_open_the_main_menu()
+        {
+            using (var phone = StartAsHost("--notification", Push("2001001", "CTF", false)))
+            {
+                var start = phone.WaitFor(s => s.Contains(StartPage));
+                Assert.Contains("button: Call Me\n", start);
+            }
+
+            foreach (var eventType in new[] { "APJ", "APL" })
+            {
+                Dispose();
+                using (var phone = StartAsHost("--notification", Push("2002001", eventType, false)))
+                    Assert.Contains("[2] label: Start My Meeting", phone.WaitFor(s => s.StartsWith("== ")));
+            }
+        }
     }
 }
