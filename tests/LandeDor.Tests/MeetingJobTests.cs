@@ -195,5 +195,37 @@ namespace LandeDor.Tests
                     Assert.Contains("[2] label: Start My Meeting", phone.WaitFor(s => s.StartsWith("== ")));
             }
         }
+
+        [Fact]
+        public void The_old_apps_meetings_are_offered_once_and_yes_imports_them()
+        {
+            Directory.CreateDirectory(Path.Combine(device, "databases"));
+            using (var db = new SQLiteConnection(Path.Combine(device, "databases", "LandeDor.db3")))
+            {
+                db.Execute("CREATE TABLE meetings (label TEXT, countrycode TEXT, phonenumber TEXT, passcode TEXT)");
+                db.Execute("INSERT INTO meetings VALUES (?, ?, ?, ?)", "Bob AC", "UK +44", "2079460100", "7222222");
+            }
+
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                SetUpHost(phone, "100001", "alice123");
+                phone.WaitFor(s => s.Contains("-- alert: Import Meetings --"));
+                phone.Send("tap 1");
+                phone.WaitFor(s => s.Contains("Your meetings were imported."));
+                phone.Send("tap 1");
+                phone.WaitFor(s => s.Contains("[3] label: Join a Meeting"));
+                phone.Tap("label: Join a Meeting");
+                phone.WaitFor(s => s.Contains("row: Bob AC"));
+            }
+
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                phone.WaitFor(s => s.Contains("[3] label: Join a Meeting"));
+                phone.Tap("label: Join a Meeting");
+                var menu = phone.WaitFor(s => s.Contains("row: Add a Meeting"));
+                Assert.Contains("row: Bob AC", menu);
+                Assert.DoesNotContain("-- alert:", menu);
+            }
+        }
     }
 }
