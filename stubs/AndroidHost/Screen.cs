@@ -18,7 +18,7 @@ namespace AndroidHost
 	public sealed class Screen
 	{
 		/// <summary>The commands, as the screen's last line before each prompt explains them.</summary>
-		public const string Commands = "tap N | type N text | pick N ROW (pick N lists its rows) | back | home | resume | push JSON | dial TEL | quit";
+		public const string Commands = "tap N | type N text | pick N ROW (pick N lists its rows) | back | home | resume | notification N | push JSON | dial TEL | quit";
 
 		static readonly MethodInfo sendTapped = typeof (TapGestureRecognizer).GetMethod ("SendTapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (View) }, null);
 
@@ -94,6 +94,13 @@ namespace AndroidHost
 					Phone.Resume ();
 				inBackground = false;
 				return null;
+			case "notification":
+				// The user taps notification N in the status bar: its intent brings back the running activity it names.
+				if (!int.TryParse (rest, out var id) || !Phone.Notifications.TryGetValue (id, out var tapped))
+					return "! no notification " + rest;
+				if (tapped.ContentIntent?.Intent.Component?.ClassName != Phone.CurrentActivity?.GetType ().FullName)
+					return "! notification " + id + " does not open LandeDor's running screen";
+				goto case "resume";
 			case "push":
 				// A push for the app: the "TransferMeeting" broadcast, which the app receives while in front.
 				Android.App.Application.Context.SendBroadcast (new Intent ("TransferMeeting").PutExtra ("NotificationString", rest));

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace LandeDor.Tests
@@ -43,6 +44,29 @@ namespace LandeDor.Tests
             return phone;
         }
 
+        /// <summary>From the main menu: Start My Meeting on her audio conference, Connect Me; the roster with me in it.</summary>
+        private static void ConnectMe(AndroidHostDriver phone)
+        {
+            phone.Tap("label: Start My Meeting");
+            phone.WaitFor(s => s.Contains("row: Alice's Audio Conference"));
+            phone.Tap("row: Alice's Audio Conference");
+            phone.WaitFor(s => s.Contains("button: Connect Me"));
+            phone.Tap("button: Connect Me");
+            InTheRoster(phone);
+        }
+
+        private static string InTheRoster(AndroidHostDriver phone, int legs = 1) =>
+            phone.WaitFor(s => Regex.Matches(s, "row: Alice Archer \\(Host\\)").Count == legs && !s.Contains("(working...)") && !s.Contains("-- alert:"));
+
+        /// <summary>Ends the meeting for everyone, so the bridge is left empty.</summary>
+        private static void EndMeeting(AndroidHostDriver phone)
+        {
+            phone.Tap("toolbar: Exit Meeting");
+            phone.WaitFor(s => s.Contains("-- alert: End Meeting --"));
+            phone.Send("tap 1");
+            phone.WaitFor(s => s.Contains("label: Start My Meeting") && !s.Contains("-- alert:"));
+        }
+
         [Fact]
         public void J37_the_device_token_is_subscribed_on_the_push_server_once_signed_in()
         {
@@ -53,6 +77,24 @@ namespace LandeDor.Tests
                 while (!printed.ToString().Contains("[pulsar] subscribed gcm://landedor-prod/" + token) && DateTime.UtcNow < deadline)
                     System.Threading.Thread.Sleep(200);
                 Assert.Matches("\\[pulsar\\] subscribed gcm://landedor-prod/" + token + "\\S+ for client 100001", printed.ToString());
+            }
+        }
+
+        [Fact]
+        public void J38_home_in_a_meeting_shows_the_notification_resume_removes_it_and_tapping_it_returns()
+        {
+            using (var phone = SetUpAlice(device))
+            {
+                ConnectMe(phone);
+                phone.Send("home");
+                phone.WaitFor(s => s.Contains("notification 1: Meeting in Progress: "));
+                phone.Send("resume");
+                Assert.DoesNotContain("notification 1", InTheRoster(phone));
+                phone.Send("home");
+                phone.WaitFor(s => s.Contains("== Home screen ==") && s.Contains("notification 1: "));
+                phone.Send("notification 1");
+                Assert.DoesNotContain("notification 1", InTheRoster(phone));
+                EndMeeting(phone);
             }
         }
     }
