@@ -255,7 +255,7 @@ namespace AndroidHost
 				Line (search, numbered, "search", Quote (search.Text) + Placeholder (search.Placeholder), search.IsEnabled);
 				return;
 			case Button button:
-				Line (button, numbered, "button", string.IsNullOrEmpty (button.Text) ? "(" + button.ImageSource + ")" : button.Text, button.IsEnabled);
+				Line (button, numbered, "button", (string.IsNullOrEmpty (button.Text) ? "(" + button.ImageSource + ")" : button.Text) + ((button.FontAttributes & FontAttributes.Bold) != 0 ? " (bold)" : ""), button.IsEnabled);
 				return;
 			case Switch toggle:
 				Line (toggle, numbered, "switch", toggle.IsToggled ? "on" : "off", toggle.IsEnabled);

@@ -58,6 +58,15 @@ namespace LandeDor.Tests
         private static string InTheRoster(AndroidHostDriver phone, int legs = 1) =>
             phone.WaitFor(s => Regex.Matches(s, "row: Alice Archer \\(Host\\)").Count == legs && !s.Contains("(working...)") && !s.Contains("-- alert:"));
 
+        /// <summary>Taps my row in the roster, then the item of My Controls: the page it opens.</summary>
+        private static string MyControls(AndroidHostDriver phone, string item, string shows)
+        {
+            phone.Tap("row: Alice Archer (Host)");
+            phone.WaitFor(s => s.StartsWith("== My Controls =="));
+            phone.Tap("row: " + item);
+            return phone.WaitFor(s => s.Contains(shows));
+        }
+
         /// <summary>Ends the meeting for everyone, so the bridge is left empty.</summary>
         private static void EndMeeting(AndroidHostDriver phone)
         {
@@ -94,6 +103,25 @@ namespace LandeDor.Tests
                 phone.WaitFor(s => s.Contains("== Home screen ==") && s.Contains("notification 1: "));
                 phone.Send("notification 1");
                 Assert.DoesNotContain("notification 1", InTheRoster(phone));
+                EndMeeting(phone);
+            }
+        }
+
+        [Fact]
+        public void J31_audio_source_moves_the_sound_to_the_speaker_and_back_and_shows_the_choice()
+        {
+            using (var phone = SetUpAlice(device))
+            {
+                ConnectMe(phone);
+                MyControls(phone, "Audio Source", "button: Speaker");
+                phone.Tap("button: Speaker");
+                InTheRoster(phone);
+                Assert.DoesNotContain("button: Phone (bold)", MyControls(phone, "Audio Source", "button: Speaker (bold)"));
+                phone.Tap("button: Phone");
+                InTheRoster(phone);
+                Assert.DoesNotContain("button: Speaker (bold)", MyControls(phone, "Audio Source", "button: Phone (bold)"));
+                phone.Tap("button: Phone");
+                InTheRoster(phone);
                 EndMeeting(phone);
             }
         }
