@@ -1,5 +1,5 @@
 // Stands in for the phone's screen and touch: renders the page on top (its title, tabs, toolbar items,
-// and each visible label, entry, button, switch, picker, list row and tappable image, numbered), the
+// and each visible label, entry, button, switch, picker, list row and tappable image, numbered, and each other picture), the
 // alert or action sheet waiting for an answer, the URIs and intents the app opened or started, the
 // calls the phone placed and the app's notifications; and carries out the user's commands on them.
 // Used on the app's main thread.
@@ -282,6 +282,8 @@ namespace AndroidHost
 			case Image image:
 				if (image.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ())
 					Line (image, numbered, "image", image.Source?.ToString () ?? "", image.IsEnabled);
+				else if (image.Source != null)
+					text.AppendLine ("    image: " + image.Source); // a picture that takes no tap: not numbered
 				return;
 			case ListView list:
 				WalkList (list, numbered);

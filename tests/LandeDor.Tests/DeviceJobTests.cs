@@ -125,5 +125,21 @@ namespace LandeDor.Tests
                 EndMeeting(phone);
             }
         }
+
+        [Fact]
+        public void J32_audio_quality_shows_the_softphones_reported_quality()
+        {
+            using (var phone = SetUpAlice(device))
+            {
+                ConnectMe(phone);
+                // The softphone stand-in reports MOS 4.4: the fourth of five steps.
+                MyControls(phone, "Audio Quality", "image: File: audio_quality_4.png");
+                phone.Send("back");
+                phone.WaitFor(s => s.StartsWith("== My Controls =="));
+                phone.Send("back");
+                InTheRoster(phone);
+                EndMeeting(phone);
+            }
+        }
     }
 }

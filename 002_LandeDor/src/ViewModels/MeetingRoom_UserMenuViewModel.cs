@@ -605,7 +605,7 @@ namespace LandeDor.ViewModels
         /// </summary>
         private bool StartPollingAudioQuality()
         {
-            if (GetCallQuality.CallQualityList.Count > 3)
+            if (GetCallQuality.CallQualityList?.Count > 3)
             {
                 AudioQuality = GetCallQuality.CallQualityList[3].Value;
             }
