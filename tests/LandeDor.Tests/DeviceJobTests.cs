@@ -55,14 +55,18 @@ namespace LandeDor.Tests
             InTheRoster(phone);
         }
 
-        private static string InTheRoster(AndroidHostDriver phone, int legs = 1) =>
-            phone.WaitFor(s => Regex.Matches(s, "row: Alice Archer \\(Host\\)").Count == legs && !s.Contains("(working...)") && !s.Contains("-- alert:"));
+        private static int Legs(string screen) => Regex.Matches(screen, "row: Alice Archer \\(Host\\)").Count;
 
-        /// <summary>Taps my row in the roster, then the item of My Controls: the page it opens.</summary>
-        private static string MyControls(AndroidHostDriver phone, string item, string shows)
+        private static string InTheRoster(AndroidHostDriver phone) =>
+            phone.WaitFor(s => Legs(s) == 1 && !s.Contains("(working...)") && !s.Contains("-- alert:"));
+
+        /// <summary>Taps my row in the roster, then the item of My Controls, if any: the page it opens.</summary>
+        private static string MyControls(AndroidHostDriver phone, string item = null, string shows = null)
         {
             phone.Tap("row: Alice Archer (Host)");
-            phone.WaitFor(s => s.StartsWith("== My Controls =="));
+            var menu = phone.WaitFor(s => s.StartsWith("== My Controls =="));
+            if (item == null)
+                return menu;
             phone.Tap("row: " + item);
             return phone.WaitFor(s => s.Contains(shows));
         }
@@ -136,6 +140,36 @@ namespace LandeDor.Tests
                 MyControls(phone, "Audio Quality", "image: File: audio_quality_4.png");
                 phone.Send("back");
                 phone.WaitFor(s => s.StartsWith("== My Controls =="));
+                phone.Send("back");
+                InTheRoster(phone);
+                EndMeeting(phone);
+            }
+        }
+
+        [Fact]
+        public void J30_change_audio_moves_me_from_data_to_a_phone_call_and_back()
+        {
+            using (var phone = SetUpAlice(device))
+            {
+                ConnectMe(phone);
+                MyControls(phone, "Change Audio", "button: Call Me");
+                phone.Tap("button: Call Me");
+                phone.WaitFor(s => s.Contains("row: Office | +1 | 4045550111"));
+                phone.Tap("row: Office");
+                // The phone leg joins, then the VoIP leg hangs up: my leg now has the phone's number.
+                phone.WaitFor(s => Legs(s) == 2);
+                InTheRoster(phone);
+                var controls = MyControls(phone);
+                Assert.Contains("label: 14045550111", controls);
+                Assert.DoesNotContain("row: Audio Quality", controls);
+                phone.Tap("row: Change Audio");
+                phone.WaitFor(s => s.Contains("button: Connect Me"));
+                phone.Tap("button: Connect Me");
+                phone.WaitFor(s => Legs(s) == 2);
+                InTheRoster(phone);
+                controls = MyControls(phone);
+                Assert.Contains("row: Audio Quality", controls);
+                Assert.DoesNotContain("label: 14045550111", controls);
                 phone.Send("back");
                 InTheRoster(phone);
                 EndMeeting(phone);
