@@ -175,5 +175,45 @@ namespace LandeDor.Tests
                 EndMeeting(phone);
             }
         }
+
+        [Fact]
+        public void J33_transfer_sends_the_CTF_event_and_my_other_device_started_with_it_takes_the_meeting_over()
+        {
+            var other = device + "-other";
+            try
+            {
+                using (var tablet = SetUpAlice(other, "4045550177"))
+                    tablet.Send("quit");
+                using (var phone = SetUpAlice(device))
+                {
+                    ConnectMe(phone);
+                    MyControls(phone, "Transfer Meeting", "button: Transfer");
+                    phone.Tap("button: Transfer");
+                    phone.WaitFor(s => s.Contains("label: Transferring the meeting..."));
+                    var ctf = Regex.Match(printed.ToString(), "\\[pulsar event, not sent\\] evt-\\d+ (\\{\"data\":\\{\"event_type\":\"CTF\".*)").Groups[1].Value;
+                    Assert.Contains("\"audio_conf_id\":\"2001001\",\"src\":\"Android Device\",\"client_id\":\"100001\"", ctf);
+                    Assert.Contains("\"uri\":\"gcm://landedor-prod/" + File.ReadAllText(Path.Combine(device, "gms", "instance-id")).Trim() + ":APA91b", ctf);
+
+                    using (var tablet = AndroidHostDriver.Start(other, "--notification", ctf))
+                    {
+                        tablet.WaitFor(s => s.Contains("button: Connect Me"));
+                        tablet.Tap("button: Connect Me");
+                        phone.WaitFor(s => s.Contains("The meeting was transferred."));
+                        // I read the alert for a while: further updates of the other device's leg bring no second alert.
+                        tablet.WaitFor(s => Legs(s) == 2 && !s.Contains("(working...)"));
+                        System.Threading.Thread.Sleep(3000);
+                        phone.Send("tap 1");
+                        phone.WaitFor(s => s.Contains("label: Start My Meeting") && !s.Contains("-- alert:"));
+                        InTheRoster(tablet);
+                        EndMeeting(tablet);
+                    }
+                }
+            }
+            finally
+            {
+                if (Directory.Exists(other))
+                    Directory.Delete(other, true);
+            }
+        }
     }
 }

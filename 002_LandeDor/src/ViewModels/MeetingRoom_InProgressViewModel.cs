@@ -1951,6 +1951,7 @@ namespace LandeDor.ViewModels
 		private async void TransferCompleted()
 		{
 			Util.Log("Transfer Completed");
+			transferInProgress = false;
 			await _dialogService.ShowMessage(Resx.MeetingRoomResource.TransferComplete, null);
 			userDisconnected = true;
 			var result = await _piaService.Hangup(MeetingRoomData.SessionId, MeetingRoomData.ConfId, MeetingRoomData.MyParticipantId);
@@ -1970,7 +1971,6 @@ namespace LandeDor.ViewModels
             }
 
 			conferenceEnded = true;
-			transferInProgress = false;
 		}
 
 		/// <summary>
