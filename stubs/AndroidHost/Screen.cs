@@ -1,5 +1,5 @@
 // Stands in for the phone's screen and touch: renders the page on top (its title, tabs, toolbar items,
-// and each visible label, entry, button, switch, picker, list row and tappable image, numbered), the
+// and each visible label, entry, button, switch, picker, list row and tappable image, numbered, and each other picture), the
 // alert or action sheet waiting for an answer, the URIs and intents the app opened or started, the
 // calls the phone placed and the app's notifications; and carries out the user's commands on them.
 // Used on the app's main thread.
@@ -18,7 +18,7 @@ namespace AndroidHost
 	public sealed class Screen
 	{
 		/// <summary>The commands, as the screen's last line before each prompt explains them.</summary>
-		public const string Commands = "tap N | type N text | pick N ROW (pick N lists its rows) | back | home | resume | push JSON | dial TEL | quit";
+		public const string Commands = "tap N | type N text | pick N ROW (pick N lists its rows) | back | home | resume | notification N | push JSON | dial TEL | quit";
 
 		static readonly MethodInfo sendTapped = typeof (TapGestureRecognizer).GetMethod ("SendTapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (View) }, null);
 
@@ -94,6 +94,13 @@ namespace AndroidHost
 					Phone.Resume ();
 				inBackground = false;
 				return null;
+			case "notification":
+				// The user taps notification N in the status bar: its intent brings back the running activity it names.
+				if (!int.TryParse (rest, out var id) || !Phone.Notifications.TryGetValue (id, out var tapped))
+					return "! no notification " + rest;
+				if (tapped.ContentIntent?.Intent.Component?.ClassName != Phone.CurrentActivity?.GetType ().FullName)
+					return "! notification " + id + " does not open LandeDor's running screen";
+				goto case "resume";
 			case "push":
 				// A push for the app: the "TransferMeeting" broadcast, which the app receives while in front.
 				Android.App.Application.Context.SendBroadcast (new Intent ("TransferMeeting").PutExtra ("NotificationString", rest));
@@ -248,7 +255,7 @@ namespace AndroidHost
 				Line (search, numbered, "search", Quote (search.Text) + Placeholder (search.Placeholder), search.IsEnabled);
 				return;
 			case Button button:
-				Line (button, numbered, "button", string.IsNullOrEmpty (button.Text) ? "(" + button.ImageSource + ")" : button.Text, button.IsEnabled);
+				Line (button, numbered, "button", (string.IsNullOrEmpty (button.Text) ? "(" + button.ImageSource + ")" : button.Text) + ((button.FontAttributes & FontAttributes.Bold) != 0 ? " (bold)" : ""), button.IsEnabled);
 				return;
 			case Switch toggle:
 				Line (toggle, numbered, "switch", toggle.IsToggled ? "on" : "off", toggle.IsEnabled);
@@ -275,6 +282,8 @@ namespace AndroidHost
 			case Image image:
 				if (image.GestureRecognizers.OfType<TapGestureRecognizer> ().Any ())
 					Line (image, numbered, "image", image.Source?.ToString () ?? "", image.IsEnabled);
+				else if (image.Source != null)
+					text.AppendLine ("    image: " + image.Source); // a picture that takes no tap: not numbered
 				return;
 			case ListView list:
 				WalkList (list, numbered);
