@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Http;
+using System.Text.Json;
+using Xunit;
+
+namespace LandeDor.Tests
+{
+    /// <summary>
+    /// Running the meeting (issue 12), from the program's start through the screens. Alice starts her audio
+    /// conference; a second participant is a phone that the test dials in through the telephone network of the
+    /// back end (/Pstn/dialin, /Pstn/talk, /Pstn/hangup), or one the app dials out. The back end runs in this
+    /// process and prints what the bridge records, so a test reads that from the console.
+    /// </summary>
+    [Collection("BackEnd")]
+    public class InMeetingJobTests : IDisposable
+    {
+        private const string Mobile = "4045550199";
+        private const string Guest = "row: 4045550177";
+        private static readonly HttpClient Http = new HttpClient();
+        private static readonly string ServerHost = LandeDorServices.Settings.Load(Path.Combine(AppContext.BaseDirectory, "AppConfig.json")).ServerHost;
+        private readonly string device = Path.Combine(Path.GetTempPath(), "landedor-test-" + Guid.NewGuid().ToString("N"));
+        private readonly TextWriter console = Console.Out;
+        private readonly StringWriter printed = new StringWriter();
+
+        public InMeetingJobTests()
+        {
+            Console.SetOut(TextWriter.Synchronized(printed));
+        }
+
+        public void Dispose()
+        {
+            Console.SetOut(console);
+            if (Directory.Exists(device))
+                Directory.Delete(device, true);
+        }
+
+        /// <summary>A phone call on the telephone network (Pstn/dialin, talk, hangup); its "result", and "callId" when given.</summary>
+        private static (int result, string callId) Call(string action, params (string, string)[] fields)
+        {
+            var form = new List<KeyValuePair<string, string>>();
+            foreach (var (name, value) in fields)
+                form.Add(new KeyValuePair<string, string>(name, value));
+            var reply = Http.PostAsync("https://" + ServerHost + "/Pstn/" + action, new FormUrlEncodedContent(form)).Result.Content.ReadAsStringAsync().Result;
+            var json = JsonDocument.Parse(reply).RootElement;
+            return (json.GetProperty("result").GetInt32(), json.TryGetProperty("callId", out var id) ? id.GetString() : null);
+        }
+
+        private static string DialIn(string ani, string passcode) => Call("dialin", ("number", "+1 800 555 0100"), ("ani", ani), ("passcode", passcode)).callId;
+
+        private static int Talk(string callId, bool talking) => Call("talk", ("callId", callId), ("talking", talking ? "true" : "false")).result;
+
+        /// <summary>Account-holder setup as Alice, Start My Meeting on her audio conference, then the way in given.</summary>
+        private AndroidHostDriver InMyMeeting(string join = "button: Connect Me")
+        {
+            var phone = AndroidHostDriver.Start(device, "--line", Mobile);
+            phone.WaitFor(s => s.StartsWith("== Setup ==") && s.Contains("Account Holder (shown)"));
+            phone.Type("Client ID", "100001");
+            phone.Type("Password", "alice123");
+            phone.Type("Mobile Number", Mobile);
+            phone.WaitFor(s => s.Contains("\"" + Mobile + "\""));
+            phone.Tap("button: Complete Setup");
+            phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+            phone.Tap("label: Start My Meeting");
+            phone.WaitFor(s => s.Contains("row: Alice's Audio Conference"));
+            phone.Tap("row: Alice's Audio Conference");
+            phone.WaitFor(s => s.Contains("button: Connect Me"));
+            phone.Tap(join);
+            Meeting(phone, "row: Alice Archer (Host)");
+            return phone;
+        }
+
+        /// <summary>Waits for the meeting page holding the text, with no overlay or alert over it.</summary>
+        private static string Meeting(AndroidHostDriver phone, string text) =>
+            phone.WaitFor(s => s.Contains("toolbar: Exit Meeting") && s.Contains(text) && !s.Contains("(working...)") && !s.Contains("-- alert:"));
+
+        /// <summary>Exit Meeting as the host, confirmed: the main menu, and the bridge has ended the conference.</summary>
+        private void EndMeeting(AndroidHostDriver phone)
+        {
+            phone.Tap("toolbar: Exit Meeting");
+            phone.WaitFor(s => s.Contains("-- alert: End Meeting --"));
+            phone.Send("tap 1");
+            phone.WaitFor(s => s.Contains("label: Start My Meeting") && !s.Contains("-- alert:"));
+            Assert.Contains("[bridge] conference 2001001 ended", printed.ToString());
+        }
+
+        /// <summary>The app applies what a poll brought on the poll timer's next tick (a second apart): waits for two.</summary>
+        private static void AfterThePoll() => System.Threading.Thread.Sleep(2500);
+
+        /// <summary>Taps a participant's row, then an item of the participant menu.</summary>
+        private static void ParticipantMenu(AndroidHostDriver phone, string row, string item)
+        {
+            phone.Tap(row);
+            phone.WaitFor(s => s.Contains("row: " + item));
+            phone.Tap("row: " + item);
+        }
+
+        [Fact]
+        public void J21_the_roster_follows_joins_talkers_and_leaves_and_the_end_of_the_conference()
+        {
+            // My own leg is a phone the test dialled in with the moderator passcode, so the test can end the conference.
+            var mine = DialIn(Mobile, "1111111");
+            using (var phone = InMyMeeting("label: I've Already Dialed In"))
+            {
+                var guest = DialIn("4045550177", "2222222");
+                Meeting(phone, Guest);
+                Talk(guest, true);
+                Meeting(phone, "label: Speaking: 4045550177");
+                Talk(guest, false);
+                Meeting(phone, "label: Speaking:\n");
+                Call("hangup", ("callId", guest));
+                phone.WaitFor(s => s.Contains("toolbar: Exit Meeting") && !s.Contains(Guest));
+                // The last one leaving ends the conference: the app goes back to the main menu by itself.
+                Call("hangup", ("callId", mine));
+                phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+            }
+        }
+    }
+}
