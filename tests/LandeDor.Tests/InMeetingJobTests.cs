@@ -62,13 +62,18 @@ namespace LandeDor.Tests
             phone.WaitFor(s => s.Contains("\"" + Mobile + "\""));
             phone.Tap("button: Complete Setup");
             phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+            StartMyMeeting(phone, join);
+            return phone;
+        }
+
+        private static void StartMyMeeting(AndroidHostDriver phone, string join = "button: Connect Me")
+        {
             phone.Tap("label: Start My Meeting");
             phone.WaitFor(s => s.Contains("row: Alice's Audio Conference"));
             phone.Tap("row: Alice's Audio Conference");
             phone.WaitFor(s => s.Contains("button: Connect Me"));
             phone.Tap(join);
             Meeting(phone, "row: Alice Archer (Host)");
-            return phone;
         }
 
         /// <summary>Waits for the meeting page holding the text, with no overlay or alert over it.</summary>
@@ -114,6 +119,61 @@ namespace LandeDor.Tests
                 // The last one leaving ends the conference: the app goes back to the main menu by itself.
                 Call("hangup", ("callId", mine));
                 phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+            }
+        }
+
+        [Fact]
+        public void J22_to_J25_the_host_mutes_me_mutes_all_locks_and_records_the_bridge()
+        {
+            using (var phone = InMyMeeting())
+            {
+                var guest = DialIn("4045550177", "2222222");
+                Meeting(phone, Guest);
+
+                // J22: my own leg's state comes back from the bridge and names the item.
+                phone.Tap("toolbar: Mute");
+                Meeting(phone, "toolbar: Unmute");
+                phone.Tap("toolbar: Unmute");
+                Meeting(phone, "toolbar: Mute");
+
+                // J23: everyone but the moderators is muted on the bridge; the guest's volume page shows it.
+                phone.Tap("toolbar: File: icn_mute_all_grey.png");
+                Meeting(phone, "toolbar: File: icn_mute_all.png");
+                AfterThePoll();
+                ParticipantMenu(phone, Guest, "Volume");
+                phone.WaitFor(s => s.Contains("image: File: mute_btn_active.png"));
+                phone.Send("back");
+                phone.WaitFor(s => s.Contains("row: Volume"));
+                phone.Send("back");
+                Meeting(phone, Guest);
+                phone.Tap("toolbar: File: icn_mute_all.png");
+                Meeting(phone, "toolbar: File: icn_mute_all_grey.png");
+
+                // J24: a locked meeting refuses a participant dialling in.
+                phone.Tap("toolbar: File: unlocked_normal.png");
+                Meeting(phone, "toolbar: File: locked_normal.png");
+                Assert.Equal(2, Call("dialin", ("number", "+1 800 555 0100"), ("ani", "4045550166"), ("passcode", "2222222")).result);
+                phone.Tap("toolbar: File: locked_normal.png");
+                Meeting(phone, "toolbar: File: unlocked_normal.png");
+
+                // J25
+                phone.Tap("toolbar: File: tn_record_off.png");
+                Meeting(phone, "toolbar: File: tn_record_on.png");
+                Assert.Matches(@"\[bridge\] recording conference 2001001 to 2001001\d{14}mp3", printed.ToString());
+                phone.Tap("toolbar: File: tn_record_on.png");
+                Meeting(phone, "toolbar: File: tn_record_off.png");
+
+                // Ended while locked, the next meeting is not taken for locked.
+                phone.Tap("toolbar: File: unlocked_normal.png");
+                Meeting(phone, "toolbar: File: locked_normal.png");
+                EndMeeting(phone);
+                Assert.Equal(3, Talk(guest, false));
+                StartMyMeeting(phone);
+                phone.Tap("toolbar: Invite Guests");
+                phone.WaitFor(s => s.Contains("-- action sheet: Invite Guests --"));
+                phone.Send("tap " + phone.Number("Cancel"));
+                phone.WaitFor(s => s.Contains("toolbar: File: unlocked_normal.png") && !s.Contains("-- action sheet:"));
+                EndMeeting(phone);
             }
         }
     }

@@ -813,9 +813,9 @@ namespace LandeDor.ViewModels
 			IconExit = Resx.Settings.IconEndMeeting;
 			IconInfo = Resx.Settings.IconInfo;
 			IconMute = Resx.Settings.IconMuteAllOff;
-			IconMuteAll = Resx.Settings.IconMuteAllOff;
-			IconLocked = Resx.Settings.IconLockedOff;
-			IconRecord = Resx.Settings.IconRecordOff;
+			IconMuteAll = muteAll ? Resx.Settings.IconMuteAllOn : Resx.Settings.IconMuteAllOff;
+			IconLocked = locked ? Resx.Settings.IconLockedOn : Resx.Settings.IconLockedOff;
+			IconRecord = recordOn ? Resx.Settings.IconRecordOn : Resx.Settings.IconRecordOff;
 			ShowToolbar = MeetingRoomData.MeetingInProgress;
 
 			if (!MeetingRoomData.MeetingInProgress)
@@ -1289,7 +1289,7 @@ namespace LandeDor.ViewModels
 			SubConfParticipants = null;
 			userDismissedLowAudio = false;
 			userDisconnected = false;
-			muteAll = false;
+			muteAll = locked = recordOn = false;
 			switchingAudio = false;
             MeetingRoomData.MyParticipantId = string.Empty;
 			MeetingRoomData.CallMeParticipantId = string.Empty;
