@@ -176,5 +176,49 @@ namespace LandeDor.Tests
                 EndMeeting(phone);
             }
         }
+
+        [Fact]
+        public void J29_a_guest_leaves_and_the_bridge_drops_only_that_leg()
+        {
+            var host = DialIn("4045550111", "1111111");
+            using (var phone = AndroidHostDriver.Start(device, "--line", "4045550123"))
+            {
+                phone.WaitFor(s => s.StartsWith("== Setup ==") && s.Contains("tabs:"));
+                phone.Tap("Guest");
+                phone.WaitFor(s => s.Contains("Guest (shown)"));
+                phone.Type("First Name", "Gina");
+                phone.Type("Last Name", "Guest");
+                phone.Type("Mobile Number", "4045550123");
+                phone.WaitFor(s => s.Contains("\"4045550123\""));
+                phone.Tap("button: Complete Setup");
+                phone.WaitFor(s => s.Contains("label: Join a Meeting"));
+                phone.Tap("label: Join a Meeting");
+                phone.WaitFor(s => s.Contains("row: Add a Meeting"));
+                phone.Tap("row: Add a Meeting");
+                phone.WaitFor(s => s.Contains("label: Passcode"));
+                phone.Type("Meeting Name", "Alice");
+                phone.Type("Dial-in Number", "8005550100");
+                phone.Type("Passcode", "2222222");
+                phone.WaitFor(s => s.Contains("\"2222222\""));
+                phone.Tap("button: Save");
+                phone.WaitFor(s => s.Contains("label: Join a Meeting") && !s.Contains("button: Save"));
+                phone.Tap("label: Join a Meeting");
+                phone.WaitFor(s => s.Contains("row: Alice"));
+                phone.Tap("row: Alice");
+                phone.WaitFor(s => s.Contains("button: Connect Me"));
+                phone.Tap("button: Connect Me");
+                Meeting(phone, "row: Gina Guest");
+
+                phone.Tap("toolbar: Exit Meeting");
+                Assert.Contains("Do you want to leave the meeting?", phone.WaitFor(s => s.Contains("-- alert: Exit Meeting --")));
+                phone.Send("tap 1");
+                phone.WaitFor(s => s.Contains("label: Join a Meeting") && !s.Contains("-- alert:"));
+            }
+            // The host's call is still in the running conference, and it was the last one there: hung up, it ends the conference.
+            Assert.Equal(0, Talk(host, false));
+            Assert.DoesNotContain("[bridge] conference 2001001 ended", printed.ToString());
+            Call("hangup", ("callId", host));
+            Assert.Contains("[bridge] conference 2001001 ended", printed.ToString());
+        }
     }
 }
