@@ -220,5 +220,55 @@ namespace LandeDor.Tests
             Call("hangup", ("callId", host));
             Assert.Contains("[bridge] conference 2001001 ended", printed.ToString());
         }
+        [Fact]
+        public void J26_to_J28_meeting_information_and_invitations_by_phone_and_e_mail()
+        {
+            using (var phone = InMyMeeting())
+            {
+                // J28
+                phone.Tap("toolbar: Meeting Information");
+                var info = phone.WaitFor(s => s.StartsWith("== Meeting Information =="));
+                Assert.Contains("label: Dial-in number: +1 800 555 0100", info);
+                Assert.Contains("label: Participant passcode: 2222222", info);
+                phone.Send("back");
+                Meeting(phone, "row: Alice Archer (Host)");
+
+                // J26: an empty number is refused; a typed one is dialled out and joins the roster.
+                phone.Tap("toolbar: Invite Guests");
+                phone.WaitFor(s => s.Contains("-- action sheet: Invite Guests --"));
+                phone.Send("tap " + phone.Number("Invite via Phone"));
+                phone.WaitFor(s => s.Contains("button: Call"));
+                phone.Tap("button: Call");
+                Assert.Contains("Phone Number cannot be blank.", phone.WaitFor(s => s.Contains("-- alert: Action Needed --")));
+                phone.Send("tap 1");
+                phone.WaitFor(s => s.Contains("button: Call") && !s.Contains("-- alert:"));
+                phone.Type("Phone Number", "4045550188");
+                phone.WaitFor(s => s.Contains("\"4045550188\""));
+                phone.Tap("button: Call");
+                Meeting(phone, "row: 14045550188");
+
+                // J27: an invalid address is refused with nothing sent; a valid one is mailed with the short link.
+                phone.Tap("toolbar: Invite Guests");
+                phone.WaitFor(s => s.Contains("-- action sheet: Invite Guests --"));
+                phone.Send("tap " + phone.Number("Invite via E-mail"));
+                phone.WaitFor(s => s.Contains("button: Send Invite"));
+                phone.Type("Attendee E-mail", "carol(at)example");
+                phone.WaitFor(s => s.Contains("\"carol(at)example\""));
+                phone.Tap("button: Send Invite");
+                Assert.Contains("carol(at)example is not a valid e-mail address.", phone.WaitFor(s => s.Contains("-- alert: Action Needed --")));
+                Assert.DoesNotContain("[mail, not sent]", printed.ToString());
+                phone.Send("tap 1");
+                phone.WaitFor(s => s.Contains("button: Send Invite") && !s.Contains("-- alert:"));
+                phone.Type("Attendee E-mail", "carol@example.com");
+                phone.WaitFor(s => s.Contains("\"carol@example.com\""));
+                phone.Tap("button: Send Invite");
+                Assert.Contains("The invitation was sent.", phone.WaitFor(s => s.Contains("-- alert:")));
+                Assert.Matches("\"To\":\\[\"carol@example.com\"\\].*\"ConfId\":\"2001001\".*\"AudioControlsURL\":\"https://127\\.0\\.0\\.1:\\d+/prod/s/\\w+\"", printed.ToString());
+                phone.Send("tap 1");
+                Meeting(phone, "row: 14045550188");
+
+                EndMeeting(phone);
+            }
+        }
     }
 }
