@@ -270,5 +270,51 @@ namespace LandeDor.Tests
                 EndMeeting(phone);
             }
         }
+
+        [Fact]
+        public void J34_to_J36_the_moderator_moves_a_participant_to_the_breakout_and_back_sets_the_volume_and_dismisses()
+        {
+            using (var phone = InMyMeeting())
+            {
+                var guest = DialIn("4045550177", "2222222");
+                Meeting(phone, Guest);
+
+                // J34
+                ParticipantMenu(phone, Guest, "Breakout");
+                phone.WaitFor(s => s.Contains("button: Move to Breakout Room"));
+                phone.Tap("button: Move to Breakout Room");
+                var breakout = Meeting(phone, "label: Breakout");
+                Assert.True(breakout.IndexOf("label: Breakout") < breakout.IndexOf(Guest), breakout);
+                ParticipantMenu(phone, Guest, "Breakout");
+                phone.WaitFor(s => s.Contains("button: Move to Main Meeting"));
+                phone.Tap("button: Move to Main Meeting");
+                phone.WaitFor(s => s.Contains("toolbar: Exit Meeting") && s.Contains(Guest) && !s.Contains("label: Breakout"));
+
+                // J36: the level is stepped on the bridge and the mute set; opened again, the page shows the bridge's state.
+                ParticipantMenu(phone, Guest, "Volume");
+                phone.WaitFor(s => s.Contains("slider: 0 (-30 to 30)") && s.Contains("image: File: mute_btn.png"));
+                phone.Send("type " + phone.Number("slider:") + " 3");
+                phone.Tap("image: File: mute_btn.png");
+                phone.WaitFor(s => s.Contains("image: File: mute_btn_active.png"));
+                phone.Send("back");
+                phone.WaitFor(s => s.Contains("row: Volume"));
+                phone.Send("back");
+                Meeting(phone, Guest);
+                AfterThePoll();
+                ParticipantMenu(phone, Guest, "Volume");
+                phone.WaitFor(s => s.Contains("slider: 3 (-30 to 30)") && s.Contains("image: File: mute_btn_active.png"));
+                phone.Send("back");
+                phone.WaitFor(s => s.Contains("row: Volume"));
+
+                // J35: confirmed, the guest's call is hung up by the bridge.
+                phone.Tap("row: Dismiss");
+                Assert.Contains("Remove 4045550177 from the meeting?", phone.WaitFor(s => s.Contains("-- alert: Dismiss --")));
+                phone.Send("tap 1");
+                phone.WaitFor(s => s.Contains("toolbar: Exit Meeting") && !s.Contains(Guest));
+                Assert.Equal(3, Talk(guest, false));
+
+                EndMeeting(phone);
+            }
+        }
     }
 }
