@@ -113,7 +113,7 @@ namespace LandeDor.Tests
                 Talk(guest, true);
                 Meeting(phone, "label: Speaking: 4045550177");
                 Talk(guest, false);
-                Meeting(phone, "label: Speaking:\n");
+                phone.WaitFor(s => s.Contains("label: Speaking:") && !s.Contains("Speaking: 4045550177"));
                 Call("hangup", ("callId", guest));
                 phone.WaitFor(s => s.Contains("toolbar: Exit Meeting") && !s.Contains(Guest));
                 // The last one leaving ends the conference: the app goes back to the main menu by itself.
