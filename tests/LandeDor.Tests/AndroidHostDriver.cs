@@ -92,6 +92,17 @@ namespace LandeDor.Tests
         /// <summary>Types into the first entry after the label.</summary>
         public void Type(string label, string value) => Send("type " + Number("entry:", label) + " " + value);
 
+        /// <summary>Fills the setup page's account-holder tab and taps Complete Setup.</summary>
+        public void FillAccountHolder(string clientId, string password, string mobile = "4045550123")
+        {
+            WaitFor(s => s.StartsWith("== Setup ==") && s.Contains("Account Holder (shown)"));
+            Type("Client ID", clientId);
+            Type("Password", password);
+            Type("Mobile Number", mobile);
+            WaitFor(s => s.Contains("\"" + mobile + "\""));
+            Tap("button: Complete Setup");
+        }
+
         public bool WaitForExit() => process.WaitForExit((int)Timeout.TotalMilliseconds);
 
         public void Dispose()

@@ -34,12 +34,7 @@ namespace LandeDor.Tests
         private static AndroidHostDriver SetUpAlice(string device, string mobile = Mobile)
         {
             var phone = AndroidHostDriver.Start(device, "--line", mobile);
-            phone.WaitFor(s => s.StartsWith("== Setup ==") && s.Contains("Account Holder (shown)"));
-            phone.Type("Client ID", "100001");
-            phone.Type("Password", "alice123");
-            phone.Type("Mobile Number", mobile);
-            phone.WaitFor(s => s.Contains("\"" + mobile + "\""));
-            phone.Tap("button: Complete Setup");
+            phone.FillAccountHolder("100001", "alice123", mobile);
             phone.WaitFor(s => s.Contains("label: Start My Meeting"));
             return phone;
         }

@@ -55,12 +55,7 @@ namespace LandeDor.Tests
         private AndroidHostDriver InMyMeeting(string join = "button: Connect Me")
         {
             var phone = AndroidHostDriver.Start(device, "--line", Mobile);
-            phone.WaitFor(s => s.StartsWith("== Setup ==") && s.Contains("Account Holder (shown)"));
-            phone.Type("Client ID", "100001");
-            phone.Type("Password", "alice123");
-            phone.Type("Mobile Number", Mobile);
-            phone.WaitFor(s => s.Contains("\"" + Mobile + "\""));
-            phone.Tap("button: Complete Setup");
+            phone.FillAccountHolder("100001", "alice123", Mobile);
             phone.WaitFor(s => s.Contains("label: Start My Meeting"));
             StartMyMeeting(phone, join);
             return phone;

@@ -18,7 +18,7 @@ namespace LandeDor.Tests
         {
             using (var phone = AndroidHostDriver.Start(Device))
             {
-                MeetingJobTests.SetUpHost(phone, "100002", "bob456");
+                phone.FillAccountHolder("100002", "bob456");
                 phone.WaitFor(s => s.Contains("label: Start My Meeting"));
                 phone.Send("quit");
                 phone.WaitForExit();
@@ -47,17 +47,6 @@ namespace LandeDor.Tests
         {
             if (Directory.Exists(device))
                 Directory.Delete(device, true);
-        }
-
-        internal static void SetUpHost(AndroidHostDriver phone, string clientId, string password)
-        {
-            phone.WaitFor(s => s.StartsWith("== Setup ==") && s.Contains("tabs:"));
-            phone.Type("Client ID or E-mail", clientId);
-            phone.WaitFor(s => s.Contains("\"" + clientId + "\""));
-            phone.Type("Password", password);
-            phone.Type("Mobile Number", "4045550123");
-            phone.WaitFor(s => s.Contains("\"4045550123\""));
-            phone.Tap("button: Complete Setup");
         }
 
         /// <summary>Starts the app on a copy of the signed-in host's device folder.</summary>
@@ -208,7 +197,7 @@ namespace LandeDor.Tests
 
             using (var phone = AndroidHostDriver.Start(device))
             {
-                SetUpHost(phone, "100001", "alice123");
+                phone.FillAccountHolder("100001", "alice123");
                 phone.WaitFor(s => s.Contains("-- alert: Import Meetings --"));
                 phone.Send("tap 1");
                 phone.WaitFor(s => s.Contains("Your meetings were imported."));

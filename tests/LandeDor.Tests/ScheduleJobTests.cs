@@ -33,12 +33,7 @@ namespace LandeDor.Tests
         /// <summary>Sets up 100001 as an account holder and opens Schedule A Meeting for her audio conference.</summary>
         private static void OpenSchedule(AndroidHostDriver phone)
         {
-            phone.WaitFor(s => s.StartsWith("== Setup ==") && s.Contains("tabs:"));
-            phone.Type("Client ID or E-mail", "100001");
-            phone.Type("Password", "alice123");
-            phone.Type("Mobile Number", "4045550123");
-            phone.WaitFor(s => s.Contains("\"4045550123\""));
-            phone.Tap("button: Complete Setup");
+            phone.FillAccountHolder("100001", "alice123");
             phone.WaitFor(s => s.Contains("label: Invite Guests"));
             phone.Tap("label: Invite Guests");
             phone.WaitFor(s => s.Contains("row: Alice's Audio Conference"));

@@ -25,20 +25,10 @@ namespace LandeDor.Tests
                 Directory.Delete(device, true);
         }
 
-        private static void FillAccount(AndroidHostDriver phone, string clientId, string password)
-        {
-            phone.WaitFor(s => s.StartsWith("== Setup ==") && s.Contains("Account Holder (shown)"));
-            phone.Type("Client ID", clientId);
-            phone.Type("Password", password);
-            phone.Type("Mobile Number", "4045550123");
-            phone.WaitFor(s => s.Contains("\"4045550123\""));
-            phone.Tap("button: Complete Setup");
-        }
-
         /// <summary>Signs in as Alice and waits for the main menu.</summary>
         private static void SignIn(AndroidHostDriver phone)
         {
-            FillAccount(phone, "100001", "alice123");
+            phone.FillAccountHolder("100001", "alice123");
             phone.WaitFor(s => s.Contains("label: Start My Meeting"));
         }
 
@@ -62,7 +52,7 @@ namespace LandeDor.Tests
         {
             using (var phone = AndroidHostDriver.Start(device))
             {
-                FillAccount(phone, "qab/100001", "wrong");
+                phone.FillAccountHolder("qab/100001", "wrong");
                 Assert.Contains("-- alert: Account Not Found --", phone.WaitFor(s => s.Contains("-- alert:")));
                 phone.Send("tap 1");
                 phone.WaitFor(s => !s.Contains("-- alert:") && s.Contains("button: Complete Setup\n"));
