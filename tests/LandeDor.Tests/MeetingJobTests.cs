@@ -95,6 +95,18 @@ namespace LandeDor.Tests
         }
 
         [Fact]
+        public void Start_my_meeting_without_an_audio_conference_says_none_was_found()
+        {
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                phone.FillAccountHolder("100003", "carol789");
+                phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+                phone.Tap("label: Start My Meeting");
+                Assert.Contains("No audio accounts were found", phone.WaitFor(s => s.Contains("-- alert:")));
+            }
+        }
+
+        [Fact]
         public void A_saved_meeting_is_joined_as_a_guest_and_a_wrong_passcode_gives_meeting_not_found()
         {
             using (var phone = StartAsHost())
