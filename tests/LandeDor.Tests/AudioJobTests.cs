@@ -63,6 +63,23 @@ namespace LandeDor.Tests
         }
 
         [Fact]
+        public void J6_with_auto_connect_the_picked_room_opens_straight_into_the_meeting_over_connect_me()
+        {
+            using (var phone = AndroidHostDriver.Start(device, "--line", Mobile))
+            {
+                phone.WaitFor(s => s.Contains("switch: off"));
+                phone.Tap("switch: off");
+                phone.WaitFor(s => s.Contains("switch: on"));
+                phone.FillAccountHolder("100001", "alice123", Mobile);
+                phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+                phone.Tap("label: Start My Meeting");
+                phone.WaitFor(s => s.Contains("row: Alice's Audio Conference"));
+                phone.Tap("row: Alice's Audio Conference");
+                Assert.DoesNotContain("button: Connect Me", InTheRosterThenEnd(phone));
+            }
+        }
+
+        [Fact]
         public void J18_call_me_on_a_connect_me_number_shows_me_in_the_roster()
         {
             using (var phone = StartMyMeeting())
