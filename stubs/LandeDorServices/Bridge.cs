@@ -459,13 +459,14 @@ namespace LandeDorServices
 			return sessionId != null && sessions.TryGetValue(sessionId, out session);
 		}
 
-		/// <summary>Checks session and conference (a client's session reaches only that client's conferences).</summary>
+		/// <summary>Checks session and conference (any session reaches any conference: an account holder joining another
+		/// client's meeting as a guest watches it with the session of his own credentials).</summary>
 		BridgeReply WithConference(string sessionId, string confId, bool mustBeActive, Func<Session, Conference, BridgeReply> action)
 		{
 			if (!TryGetSession(sessionId, out var session))
 				return new BridgeReply(InvalidSession);
 			var seed = store.FindConference(confId);
-			if (seed == null || (session.ClientId != null && seed.Owner.ClientId != session.ClientId))
+			if (seed == null)
 				return new BridgeReply(InvalidConference);
 			var conf = Get(seed.ConfId);
 			if (mustBeActive && !conf.Active)

@@ -129,7 +129,7 @@ namespace LandeDor.Tests
                 var start = Pick(phone, "Join a Meeting", "Alice AC");
                 Assert.Contains("button: Call Me\n", start);
                 phone.Tap("button: Connect Me");
-                var meeting = phone.WaitFor(s => s.Contains("label: Connected"));
+                var meeting = phone.WaitFor(s => s.Contains("row: Bob Brandt") && !s.Contains("(working...)"));
                 Assert.DoesNotContain("Invite Guests", meeting);
             }
         }
