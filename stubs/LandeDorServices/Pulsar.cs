@@ -1,4 +1,4 @@
-// Stands in for the Pulsar push server that PulsarService calls (routes in /work/brief/ROUTES.md): log-in with client
+// Stands in for the Pulsar push server that PulsarService calls (the routes below, under each environment's Pulsar URL): log-in with client
 // credentials, the registry of device subscribers per application and client, audio-conference subscriptions (guest
 // joined "APJ" / guest left "APL" of that conference) and sent events. Pushes and events are recorded and printed,
 // never sent to a device. status 0 = ok, 1 invalid token, 2 wrong credentials, 3 not found, 4 bad request.
@@ -78,7 +78,7 @@ namespace LandeDorServices
 				}
 			});
 
-			app.MapDelete(registry + "/{regId}", (HttpContext context, string appId, string clientId, string regId) =>
+			app.MapPost(registry + "/{regId}/remove", (HttpContext context, string appId, string clientId, string regId) =>
 			{
 				lock (sync)
 				{
@@ -113,7 +113,7 @@ namespace LandeDorServices
 				}
 			});
 
-			app.MapDelete(registry + "/{regId}/conferences/{confId}", (HttpContext context, string appId, string clientId, string regId, string confId) =>
+			app.MapPost(registry + "/{regId}/conferences/{confId}/remove", (HttpContext context, string appId, string clientId, string regId, string confId) =>
 			{
 				lock (sync)
 				{

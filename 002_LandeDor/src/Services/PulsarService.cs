@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Net.Http;
 using System.Threading.Tasks;
 using LandeDor.Agents;
 using LandeDor.Agents.DTOs.Pulsar;
 using LandeDor.Models;
-using LandeDor.Resx;
 using Newtonsoft.Json;
-using Plugin.Connectivity;
 
 namespace LandeDor.Services
 {
@@ -41,8 +38,9 @@ namespace LandeDor.Services
 
         private const string RESOURCE_LOGIN = "login";
         private const string RESOURCE_SUBSCRIBERS = "registry/{0}/{1}/subscribers?token={2}";
-        private const string RESOURCE_SUBSCRIBER = "registry/{0}/{1}/subscribers/{2}?token={3}";
+        private const string RESOURCE_UNREGISTER = "registry/{0}/{1}/subscribers/{2}/remove?token={3}";
         private const string RESOURCE_CONFERENCE = "registry/{0}/{1}/subscribers/{2}/conferences/{3}?token={4}";
+        private const string RESOURCE_CONFERENCE_REMOVE = "registry/{0}/{1}/subscribers/{2}/conferences/{3}/remove?token={4}";
         private const string RESOURCE_EVENT = "event?token={0}";
 
         private IAppConfig _appConfig;
@@ -107,8 +105,8 @@ namespace LandeDor.Services
 
         public async Task<AgentResponse<Subscriber>> UnRegister(string clientId, string appId, string regId, string token)
         {
-            var rsp = await ExecuteDelete<Subscriber>(
-                string.Format(RESOURCE_SUBSCRIBER, Escape(appId), Escape(clientId), Escape(regId), Escape(token)));
+            var rsp = await NewAgent().ExecutePost<Subscriber>(
+                string.Format(RESOURCE_UNREGISTER, Escape(appId), Escape(clientId), Escape(regId), Escape(token)), "{}");
 
             return ToSubscriberResponse(rsp);
         }
@@ -129,8 +127,8 @@ namespace LandeDor.Services
 
         public async Task<AgentResponse<Subscriber>> UnSubscribeAudioConference(string clientId, string appId, string regId, string confId, PulsarEndPoint endPoint, string token, string deviceOS)
         {
-            var rsp = await ExecuteDelete<Subscriber>(
-                string.Format(RESOURCE_CONFERENCE, Escape(appId), Escape(clientId), Escape(regId), Escape(confId), Escape(token)));
+            var rsp = await NewAgent().ExecutePost<Subscriber>(
+                string.Format(RESOURCE_CONFERENCE_REMOVE, Escape(appId), Escape(clientId), Escape(regId), Escape(confId), Escape(token)), "{}");
 
             return ToSubscriberResponse(rsp);
         }
@@ -183,47 +181,6 @@ namespace LandeDor.Services
                 });
             }
             return errors;
-        }
-
-        /// <summary>
-        /// RestAgent has no DELETE, so the registry removals are sent here, with RestAgent's
-        /// connectivity check, timeout and error folding.
-        /// </summary>
-        private async Task<AgentResponse<T>> ExecuteDelete<T>(string resourcePath) where T : new()
-        {
-            var errors = new List<ResponseError>();
-            try
-            {
-                if (!CrossConnectivity.Current.IsConnected)
-                {
-                    throw new Exception(Errors.Error_NoNetwork);
-                }
-
-                using (var client = new HttpClient())
-                {
-                    var baseUrl = _appConfig.GetEndPointUrl(AppConfig.EndPoint.Pulsar);
-                    client.BaseAddress = new Uri(baseUrl.EndsWith("/") ? baseUrl : baseUrl + "/");
-                    client.Timeout = TimeSpan.FromMilliseconds(Convert.ToInt32(Settings.DefaultTimeout));
-
-                    var response = await client.DeleteAsync(resourcePath);
-                    var json = await response.Content.ReadAsStringAsync();
-                    return new AgentResponse<T>(JsonConvert.DeserializeObject<T>(json), null);
-                }
-            }
-            catch (TaskCanceledException e)
-            {
-                errors.Add(new ResponseError { Message = e.Message, Code = Convert.ToInt32(ErrorCodes.Timeout), Severity = ResponseErrorSeverity.Critical });
-            }
-            catch (Exception e)
-            {
-                var error = new ResponseError { Message = e.Message, Severity = ResponseErrorSeverity.Critical };
-                if (e.Message.Contains(Errors.Error_NoNetwork))
-                {
-                    error.Code = Convert.ToInt32(ErrorCodes.NoNetwork);
-                }
-                errors.Add(error);
-            }
-            return new AgentResponse<T>(new T(), errors);
         }
     }
 }
