@@ -17,7 +17,8 @@ namespace LandeDorServices
 		{
 			var settings = Settings.Load(Path.Combine(AppContext.BaseDirectory, "AppConfig.json"));
 			var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"));
-			var certificate = LoadCertificate();
+			var certificate = LoadCertificate(out var certDir);
+			store.KeepTokensIn(Path.Combine(certDir, "tokens.tsv"));
 
 			var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
 			builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
@@ -63,10 +64,10 @@ namespace LandeDorServices
 			return app;
 		}
 
-		static X509Certificate2 LoadCertificate()
+		static X509Certificate2 LoadCertificate(out string dir)
 		{
 			var projectDir = typeof(Program).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().First(a => a.Key == "ProjectDir").Value;
-			var dir = Path.Combine(projectDir, ".cert");
+			dir = Path.Combine(projectDir, ".cert");
 			var crt = Path.Combine(dir, "landedor-services.crt");
 			var key = Path.Combine(dir, "landedor-services.key");
 			if (!File.Exists(crt) || !File.Exists(key))

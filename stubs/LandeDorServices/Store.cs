@@ -1,6 +1,7 @@
 // Stands in for the back end's databases: accounts, reservations (meeting rooms and audio conferences with passcodes,
 // dial-in numbers and options), connect-me numbers, issued tokens and the record of e-mails. Seeded from seed.json
-// beside the program and then kept in memory only; every environment shares this one state.
+// beside the program and then kept in memory only, but for the issued tokens, which a restart keeps (KeepTokensIn);
+// every environment shares this one state.
 using System.Collections.Concurrent;
 using System.Text.Encodings.Web;
 using System.Text.Json;
@@ -78,6 +79,7 @@ namespace LandeDorServices
 
 		public List<SeedClient> Clients { get; private set; }
 		readonly ConcurrentDictionary<string, IssuedToken> tokens = new ConcurrentDictionary<string, IssuedToken>();
+		string tokenFile;
 
 		public static Store Load(string path)
 		{
@@ -100,10 +102,25 @@ namespace LandeDorServices
 
 		public SeedConference FindConference(string confId) => Conferences.FirstOrDefault(c => c.ConfId == confId?.Trim());
 
+		/// <summary>
+		/// Issued tokens are kept in that file (a line per token: token, client id, environment) and read back from it,
+		/// as a real token service keeps them across its restarts; without the file it is a fresh token service.
+		/// </summary>
+		public void KeepTokensIn(string path)
+		{
+			tokenFile = path;
+			if (File.Exists(path))
+				foreach (var f in File.ReadAllLines(path).Select(l => l.Split('\t')).Where(f => f.Length == 3))
+					tokens[f[0]] = new IssuedToken { Token = f[0], ClientId = f[1].Length == 0 ? null : f[1], Env = f[2] };
+		}
+
 		public IssuedToken IssueToken(string clientId, string env)
 		{
 			var token = new IssuedToken { Token = Guid.NewGuid().ToString("N"), ClientId = clientId, Env = env };
 			tokens[token.Token] = token;
+			if (tokenFile != null)
+				lock (tokens)
+					File.AppendAllText(tokenFile, token.Token + "\t" + clientId + "\t" + env + "\n");
 			return token;
 		}
 
