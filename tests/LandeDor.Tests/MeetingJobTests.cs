@@ -198,6 +198,22 @@ namespace LandeDor.Tests
         }
 
         [Fact]
+        public void Pushes_that_arrive_while_the_app_is_in_front_ask_start_the_meeting_and_leave_the_main_menu_working()
+        {
+            using (var phone = StartAsHost())
+            {
+                phone.WaitFor(s => s.Contains("label: Start My Meeting"));
+                phone.Send("push " + Push("2002001", "CTF", true));
+                Assert.Contains("Transfer the meeting to this device?", phone.WaitFor(s => s.Contains("-- alert:")));
+                phone.Send("tap 1");
+                phone.WaitFor(s => s.Contains(StartPage));
+
+                phone.Send("push " + Push("2002001", "APJ", false));
+                Assert.Contains(StartPage, Pick(phone, "Start My Meeting", "Bob's Audio Conference"));
+            }
+        }
+
+        [Fact]
         public void The_old_apps_meetings_are_offered_once_and_yes_imports_them()
         {
             Directory.CreateDirectory(Path.Combine(device, "databases"));

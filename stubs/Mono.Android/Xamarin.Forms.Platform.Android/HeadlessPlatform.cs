@@ -39,7 +39,7 @@ namespace Xamarin.Forms.Platform.Android
 		}
 
 		/// <summary>
-		/// Puts the application's elements and its modal pages on the platform (IsPlatformEnabled),
+		/// Puts the application's elements, each main page and its modal pages on the platform (IsPlatformEnabled),
 		/// now and as they are added, as renderers would: a page sends its alert requests only once it
 		/// is on a platform.
 		/// </summary>
@@ -51,8 +51,12 @@ namespace Xamarin.Forms.Platform.Android
 			application.ModalPushed += (sender, e) => PostUpdate ();
 			application.ModalPopped += (sender, e) => PostUpdate ();
 			application.PropertyChanged += (sender, e) => {
-				if (e.PropertyName == nameof (Application.MainPage))
+				if (e.PropertyName == nameof (Application.MainPage)) {
+					// a main page set later is not announced as a descendant
+					if (application.MainPage != null)
+						Enable (application.MainPage);
 					PostUpdate ();
+				}
 			};
 			PostUpdate ();
 		}
