@@ -33,6 +33,29 @@ namespace LandeDor.Tests
         }
     }
 
+    /// <summary>
+    /// A test on a device folder of its own (deleted after it) that reads what the back end in this process
+    /// prints while the test runs.
+    /// </summary>
+    public abstract class PrintedBackEndTest : IDisposable
+    {
+        protected readonly string device = Path.Combine(Path.GetTempPath(), "landedor-test-" + Guid.NewGuid().ToString("N"));
+        protected readonly StringWriter printed = new StringWriter();
+        private readonly TextWriter console = Console.Out;
+
+        protected PrintedBackEndTest()
+        {
+            Console.SetOut(TextWriter.Synchronized(printed));
+        }
+
+        public void Dispose()
+        {
+            Console.SetOut(console);
+            if (Directory.Exists(device))
+                Directory.Delete(device, true);
+        }
+    }
+
     [CollectionDefinition("BackEnd")]
     public class BackEndCollection : ICollectionFixture<BackEndFixture>
     {

@@ -11,24 +11,9 @@ namespace LandeDor.Tests
     /// what the push server gets ("[pulsar] ..."), so the tests read that from the console.
     /// </summary>
     [Collection("BackEnd")]
-    public class DeviceJobTests : IDisposable
+    public class DeviceJobTests : PrintedBackEndTest
     {
         private const string Mobile = "4045550199";
-        private readonly string device = Path.Combine(Path.GetTempPath(), "landedor-test-" + Guid.NewGuid().ToString("N"));
-        private readonly TextWriter console = Console.Out;
-        private readonly StringWriter printed = new StringWriter();
-
-        public DeviceJobTests()
-        {
-            Console.SetOut(TextWriter.Synchronized(printed));
-        }
-
-        public void Dispose()
-        {
-            Console.SetOut(console);
-            if (Directory.Exists(device))
-                Directory.Delete(device, true);
-        }
 
         /// <summary>Starts the program on the device and sets up Alice as account holder: the main menu.</summary>
         private static AndroidHostDriver SetUpAlice(string device, string mobile = Mobile)

@@ -14,27 +14,12 @@ namespace LandeDor.Tests
     /// process and prints what the bridge records, so a test reads that from the console.
     /// </summary>
     [Collection("BackEnd")]
-    public class InMeetingJobTests : IDisposable
+    public class InMeetingJobTests : PrintedBackEndTest
     {
         private const string Mobile = "4045550199";
         private const string Guest = "row: 4045550177";
         private static readonly HttpClient Http = new HttpClient();
         private static readonly string ServerHost = LandeDorServices.Settings.Load(Path.Combine(AppContext.BaseDirectory, "AppConfig.json")).ServerHost;
-        private readonly string device = Path.Combine(Path.GetTempPath(), "landedor-test-" + Guid.NewGuid().ToString("N"));
-        private readonly TextWriter console = Console.Out;
-        private readonly StringWriter printed = new StringWriter();
-
-        public InMeetingJobTests()
-        {
-            Console.SetOut(TextWriter.Synchronized(printed));
-        }
-
-        public void Dispose()
-        {
-            Console.SetOut(console);
-            if (Directory.Exists(device))
-                Directory.Delete(device, true);
-        }
 
         /// <summary>A phone call on the telephone network (Pstn/dialin, talk, hangup); its "result", and "callId" when given.</summary>
         private static (int result, string callId) Call(string action, params (string, string)[] fields)

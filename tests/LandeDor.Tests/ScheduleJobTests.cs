@@ -10,24 +10,8 @@ namespace LandeDor.Tests
     /// ("[mail, not sent] ..."), so the test reads the mail from the console.
     /// </summary>
     [Collection("BackEnd")]
-    public class ScheduleJobTests : IDisposable
+    public class ScheduleJobTests : PrintedBackEndTest
     {
-        private readonly string device = Path.Combine(Path.GetTempPath(), "landedor-test-" + Guid.NewGuid().ToString("N"));
-        private readonly TextWriter console = Console.Out;
-        private readonly StringWriter printed = new StringWriter();
-
-        public ScheduleJobTests()
-        {
-            Console.SetOut(TextWriter.Synchronized(printed));
-        }
-
-        public void Dispose()
-        {
-            Console.SetOut(console);
-            if (Directory.Exists(device))
-                Directory.Delete(device, true);
-        }
-
         private static readonly string NextWeek = DateTime.Today.AddDays(7).ToString("yyyy-MM-dd");
 
         /// <summary>Sets up 100001 as an account holder and opens Schedule A Meeting for her audio conference.</summary>
