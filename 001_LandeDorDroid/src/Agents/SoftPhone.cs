@@ -106,7 +106,11 @@ namespace LandeDor.Droid.Agents
             // one is created.
             if (softPhoneInit == true)
             {
+                var callStateHandlers = Event_CallStateCB;
+                var callQualityHandlers = Event_CallQuality;
                 Destroy();
+                Event_CallStateCB = callStateHandlers;
+                Event_CallQuality = callQualityHandlers;
                 softPhoneInit = false;
             }
 
@@ -247,8 +251,9 @@ namespace LandeDor.Droid.Agents
                 }
             }
 
-            // Runs for every route value, after the branches above.
-            WelnetiaSoftphone.SetOutputAudioRoute(Audio_deviceroute.AudioRouteSpeaker);
+            // Runs for every route value except earpiece, after the branches above.
+            if (route != 1)
+                WelnetiaSoftphone.SetOutputAudioRoute(Audio_deviceroute.AudioRouteSpeaker);
         }
 
         /// <summary>
