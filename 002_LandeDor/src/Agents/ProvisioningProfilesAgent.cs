@@ -55,13 +55,17 @@ namespace LandeDor.Agents
 
             var tcs = new TaskCompletionSource<AgentResponse<ConnectMeGetReply>>();
             List<ResponseError> errors = new List<ResponseError>();
+            EventHandler<ConnectMeGetCompletedEventArgs> handler = null;
 
             try
             {
-                provisioningProfilesServiceClient.ConnectMeGetAsync(request);
-
-                provisioningProfilesServiceClient.ConnectMeGetCompleted += (sender, e) =>
+                handler = (sender, e) =>
                     {
+                        if (e.UserState != tcs)
+                        {
+                            return;
+                        }
+                        provisioningProfilesServiceClient.ConnectMeGetCompleted -= handler;
                         // A transport or service fault faults the returned task instead of
                         // producing an error list. Only exceptions thrown while starting the call
                         // come back as ResponseError entries.
@@ -97,11 +101,14 @@ namespace LandeDor.Agents
                             }
                         }
                     }; 
+                provisioningProfilesServiceClient.ConnectMeGetCompleted += handler;
+                provisioningProfilesServiceClient.ConnectMeGetAsync(request, tcs);
                 // The task stays pending until the ConnectMeGetCompleted event fires.
                 return tcs.Task;
             }
             catch (Exception exception)
             {
+                provisioningProfilesServiceClient.ConnectMeGetCompleted -= handler;
                 var error = new ResponseError
                 {
                     Message = exception.Message,
