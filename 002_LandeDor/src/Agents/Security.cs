@@ -28,7 +28,7 @@ namespace LandeDor.Agents {
 
 			var appCredentials = _appConfig.GetAppCredentials();
 			var encodedPassword = WebUtility.UrlEncode(clientPassword);
-			var resourcePath = string.Format(RESOURCE_CLIENT, clientID, encodedPassword, appCredentials.Id, appCredentials.Password);
+			var resourcePath = string.Format(RESOURCE_CLIENT, clientID, encodedPassword, appCredentials.Id, WebUtility.UrlEncode(appCredentials.Password));
 
 			var response = await restAgent.ExecuteGet<DTOs.Logon_RootObject>(resourcePath);
 
@@ -66,8 +66,8 @@ namespace LandeDor.Agents {
 			var appCredentials = _appConfig.GetAppCredentials();
 			var employeeCredentials = _appConfig.GetEmployeeCredentials();
 			var resourcePath = string.Format (RESOURCE_APP, employeeCredentials.Id, 
-				                   employeeCredentials.Password, appCredentials.Id, 
-				                   appCredentials.Password);
+				                   WebUtility.UrlEncode(employeeCredentials.Password), appCredentials.Id, 
+				                   WebUtility.UrlEncode(appCredentials.Password));
 
 			var response = await restAgent.ExecuteGet<DTOs.Logon_RootObject> (resourcePath);
 
