@@ -189,8 +189,8 @@ namespace LandeDor
             // than recreated once registered.
             RegisterPageServices();
 
-            // Any failure while parsing the parameters is only logged. If it happens before
-            // MainPage is assigned, no page is set.
+            // Any failure while parsing the parameters is logged. If it happens before
+            // MainPage is assigned, the main menu is shown instead.
             try
             {
                 var startUp = SimpleIoc.Default.GetInstance<StartUp>();
@@ -289,6 +289,16 @@ namespace LandeDor
             catch (Exception ex)
             {
                 Util.Log(ex.Message);
+
+                if (MainPage == null)
+                {
+                    var mainPage = new NavigationPage(new Views.MainMenu());
+                    mainPage.BarBackgroundColor = Color.Black;
+                    nav.Initialize(mainPage);
+                    dialog.Initialize(mainPage);
+
+                    MainPage = mainPage;
+                }
             }
         }
 
