@@ -73,14 +73,14 @@ namespace LandeDor
                     //Remove the legacy registration ID along with the users data from Pulsar.
                     await RemovePulsarRegistry(l.DeviceRegistrationID);
                     Util.Log("Legacy Data Migration Successful");
-                    //Launch Main AppPage
-                    _navigationService.NavigateTo("MainMenuPage");
+                    //Main AppPage is launched once the UserData is saved below.
                 }
                 else
                 {
                     Util.Log("Legacy Data Migration Failed");
                     await _dialogService.ShowMessage(Errors.Error_CouldNotRetrieveData, (string)null);
                     _navigationService.NavigateTo("UserSettingsPage");//Allow the user to try again or enter data manually.
+                    return;
                 }
             }
             else
