@@ -108,7 +108,14 @@ namespace LandeDor
                 return;
             }
 
-            // Only the first phone number returned is used; an empty list would throw here.
+            if (!confResponse.ResponseData.PhoneNumbers.Any())
+            {
+                await _dialogService.ShowMessage(Resx.Errors.Error_GeneralErrorTitle, null);
+                _navigationService.NavigateTo("MainMenuPage");
+                return;
+            }
+
+            // Only the first phone number returned is used.
             var phoneNumber = confResponse.ResponseData.PhoneNumbers[0].Number;
             var passCode = confResponse.ResponseData.PassCodes.ParticipantPassCode;
 
