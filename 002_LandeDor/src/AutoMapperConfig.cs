@@ -5,8 +5,8 @@ using DTOs = LandeDor.Agents.DTOs;
 namespace LandeDor
 {
     /// <summary>
-    /// The maps ClientService needs to turn the ClientInfo replies into the app's ClientInfo, for
-    /// the result itself and for its root wrapper. Called once per process.
+    /// The maps ClientService needs to turn the ClientInfo replies into the app's ClientInfo.
+    /// Called once per process.
     /// </summary>
     public static class AutoMapperConfig
     {
@@ -15,8 +15,6 @@ namespace LandeDor
             Mapper.Initialize(cfg =>
             {
                 cfg.CreateMap<DTOs.ClientInfoResult, ClientInfo>();
-                cfg.CreateMap<DTOs.ClientInfo_RootObject, ClientInfo>()
-                    .ConvertUsing((root, clientInfo, context) => context.Mapper.Map<ClientInfo>(root.ClientInfoResult));
 
                 cfg.CreateMap<DTOs.AudioOnlyConference, AudioOnlyConference>();
                 cfg.CreateMap<DTOs.MeetingRoom, MeetingRoom>();

@@ -124,7 +124,7 @@ namespace LandeDor.Services
 					errors.AddRange(rsp.ResponseErrors);
 
 				if (rsp.ResponseData != null)
-					clientInfo = Mapper.Map<ClientInfo>(rsp.ResponseData);
+					clientInfo = Mapper.Map<ClientInfo>(rsp.ResponseData?.ClientInfoResult);
 			}
 			return new AgentResponse<ClientInfo>(clientInfo, errors);
 		}
