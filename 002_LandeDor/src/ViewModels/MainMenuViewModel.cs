@@ -454,6 +454,12 @@ namespace LandeDor.ViewModels
                 return;
             }
             var clientInfo = response.ResponseData;
+            if (clientInfo == null)
+            {
+                await _dialogService.ShowMessage(Errors.Error_MeetingNotFound, Errors.Error_MeetingNotFoundTitle);
+                _navigationService.GoBack();
+                return;
+            }
             if (clientInfo != null)
             {
                 MeetingRoomItem meetingInfo = new MeetingRoomItem();
@@ -877,6 +883,12 @@ namespace LandeDor.ViewModels
             }
 
             var clientInfo = response.ResponseData;
+            if (clientInfo == null)
+            {
+                await _dialogService.ShowMessage(Errors.Error_MeetingNotFound, Errors.Error_MeetingNotFoundTitle);
+                _navigationService.GoBack();
+                return;
+            }
             if(clientInfo != null)
             {
                 MeetingRoomItem meetingInfo = new MeetingRoomItem();
