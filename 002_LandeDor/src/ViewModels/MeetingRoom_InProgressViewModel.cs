@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
+using System.Globalization;
 
 
 
@@ -1239,7 +1240,7 @@ namespace LandeDor.ViewModels
 		/// <summary>
 		/// _flag_endedConference is set first so the poll timer and late Poll results stop acting.
 		/// The watch removal and unsubscribe run on a pool thread and block there on .Result. They
-		/// read MeetingRoomData.SessionId when that task runs, not when ResetAll was called.
+		/// use the SessionId captured when ResetAll was called.
 		/// </summary>
 		private void ResetAll()
 		{
@@ -1248,9 +1249,10 @@ namespace LandeDor.ViewModels
             Util.Log("End Conference");
 
 			Util.Log("Removing Conference Watch");
+			var sessionId = MeetingRoomData.SessionId;
 			Task.Run(() =>
 			{
-				if (!_piaService.RemoveConferenceWatch(MeetingRoomData.SessionId, MeetingRoomData.ConfId).Result.HasErrors())
+				if (!_piaService.RemoveConferenceWatch(sessionId, MeetingRoomData.ConfId).Result.HasErrors())
 				{
 					Util.Log("Removed Conference Watch");
 				}
@@ -1260,7 +1262,7 @@ namespace LandeDor.ViewModels
 				}
 
 				Util.Log("Unsubscribing from Session");
-				if (!_piaService.Unsubscribe(MeetingRoomData.SessionId).Result.HasErrors())
+				if (!_piaService.Unsubscribe(sessionId).Result.HasErrors())
 				{
 					Util.Log("Unsubscribe Successful");
 				}
@@ -1375,7 +1377,8 @@ namespace LandeDor.ViewModels
 				Util.Log("Pending Messages Received");
 				// Kept for UpdateUI on the next tick. This replaces any batch UpdateUI has not yet
 				// consumed.
-				pendingMessages = response.ResponseData.PendingMessagesArray;
+				var batch = response.ResponseData.PendingMessagesArray;
+				Device.BeginInvokeOnMainThread(() => pendingMessages = batch);
 
 				foreach (var msg in response.ResponseData.PendingMessagesArray)
 				{
@@ -1452,7 +1455,7 @@ namespace LandeDor.ViewModels
 						foreach (var p in partnerInfo)
 						{
 							Util.Log("Update Participant from POLL");
-							UpdateParticipant(p);
+							Device.BeginInvokeOnMainThread(() => UpdateParticipant(p));
 						}
 					}
 				}
@@ -1543,6 +1546,11 @@ namespace LandeDor.ViewModels
 		{
 			Util.Log("Update Participant");
 
+			if (Participants == null || SubConfParticipants == null)
+			{
+				return;
+			}
+
 			// Only this device's own participant drives the Mute/UnMute label.
 			if (info.PartID == MeetingRoomData.MyParticipantId) 
 			{ 
@@ -1597,9 +1605,8 @@ namespace LandeDor.ViewModels
 				}
 
 				// An empty SubConfID means the participant has left the breakout, so it moves back
-				// to the main list. This runs even after the disconnected branch above removed it,
-				// so a disconnected participant with no SubConfID is added back.
-				if (string.IsNullOrEmpty(info.SubConfID))
+				// to the main list. A disconnected participant removed above is not added back.
+				if (info.Connected && string.IsNullOrEmpty(info.SubConfID))
 				{
 					SubConfParticipants.Remove(p4);
 					Participants.Add(p4);
@@ -1816,7 +1823,7 @@ namespace LandeDor.ViewModels
 
 			if((MeetingRoomData.CurrentAction == MeetingRoomData.MeetingRoomAction.ConnectMe && connectMeCompleted == false) || (switchingAudio && _softPhone.SoftPhoneInit))
 			{ 
-				if (!string.IsNullOrEmpty(info.ANI) && info.ANI.Contains(softphoneSessionId))
+				if (!string.IsNullOrEmpty(info.ANI) && softphoneSessionId != null && info.ANI.Contains(softphoneSessionId))
 				{
 					Util.Log("My Softphone ANI found");
 					info.FirstName = UserData.Instance.FirstName;
@@ -2556,6 +2563,11 @@ namespace LandeDor.ViewModels
 
 		private void registerCallbacks()
 		{
+			_softPhone.Event_CallStateCB -= CallStateEvent;
+			_softPhone.Event_MediaStateCB -= MediaStateEvent;
+			_softPhone.Event_CallQuality -= CallQualityEvent;
+			_softPhone.Event_LogCB -= LogCBEvent;
+			_softPhone.Event_ErrorCB -= ErrorHandlingEvent;
 			_softPhone.Event_CallStateCB += CallStateEvent;
 			_softPhone.Event_MediaStateCB += MediaStateEvent;
 			_softPhone.Event_CallQuality += CallQualityEvent;
@@ -2740,7 +2752,7 @@ namespace LandeDor.ViewModels
 		/// <summary>
 		/// Parses pairs separated by '|' in the form key:value. For example, "a:1|b:2|c:3|d:3.5"
 		/// gives four pairs, and entry [3] is 3.5. A null or empty string returns null. A piece
-		/// without ':' throws IndexOutOfRangeException. Values are parsed with the current culture.
+		/// without ':' throws IndexOutOfRangeException. Values are parsed with the invariant culture.
 		/// </summary>
 		private List<KeyValuePair<string, double>> GetCallQualityValues(string quality)
 		{
@@ -2756,7 +2768,7 @@ namespace LandeDor.ViewModels
 			foreach (var qualityCode in qualityCodes)
 			{
 				var i = qualityCode.Split(':');
-				values.Add(new KeyValuePair<string, double>(i[0], Convert.ToDouble(i[1])));
+				values.Add(new KeyValuePair<string, double>(i[0], Convert.ToDouble(i[1], CultureInfo.InvariantCulture)));
 			}
 
 			return values;
