@@ -302,9 +302,8 @@ namespace LandeDor.ViewModels
                 }
                 else
                 {
-                    // Throws when the account holder has no rooms, since the list is indexed
-                    // without a count check.
-                    MeetingRoomPickList.SelectedItem = MeetingRoomPickList.MeetingRooms[0];
+                    // Selects the first room, or null when the account holder has no rooms.
+                    MeetingRoomPickList.SelectedItem = MeetingRoomPickList.MeetingRooms.FirstOrDefault();
                 }
             }
             // The toggle shows on whenever a conference id is stored, for account holders or not.
@@ -485,10 +484,10 @@ namespace LandeDor.ViewModels
                         deviceOS = "ios";
                     }
 
-                    // Unlike SelectedMeetingChanged, the unsubscribe here always passes the gcm
-                    // endpoint whatever the platform.
+                    // As in SelectedMeetingChanged, the unsubscribe passes gcm on Android and apn
+                    // on other platforms.
                     var UnSubscribeResponse = await _pulsarService.UnSubscribeAudioConference(clientId, pulsarAppId, UserData.Instance.DeviceRegistrationId,
-                    UserData.Instance.GuestNotificationConfId, PulsarService.PulsarEndPoint.gcm, this.pulsarToken, deviceOS);
+                    UserData.Instance.GuestNotificationConfId, (deviceOS == "android") ? PulsarService.PulsarEndPoint.gcm : PulsarService.PulsarEndPoint.apn, this.pulsarToken, deviceOS);
                     if (UnSubscribeResponse.HasErrors())
                     {
                         Util.Log(UnSubscribeResponse.ResponseErrors[0].Message);
