@@ -16,6 +16,11 @@ namespace LandeDor.Views
 
         protected override void OnAppearing()
         {
+            if (_viewModel == null)
+            {
+                _viewModel = App.Locator.AddEditMeeting;
+                BindingContext = _viewModel;
+            }
             _viewModel.Refresh();
             // The picker's SelectedItem is set directly after Refresh, so the reloaded selection
             // shows even if the binding has not pushed it.
@@ -26,7 +31,7 @@ namespace LandeDor.Views
 
         protected override void OnDisappearing()
         {
-            // After this the page holds no view model, so returning to it throws in OnAppearing.
+            // After this the page holds no view model until OnAppearing fetches it again.
             _viewModel = null;
             base.OnDisappearing();
 
