@@ -185,6 +185,18 @@ namespace LandeDor.Tests
                 Assert.True(SpinWait.SpinUntil(() => FollowedConferences() == "", 30000));
             }
         }
+
+        [Fact]
+        public void An_account_holder_without_audio_conferences_opens_the_settings_with_no_room_to_pick()
+        {
+            using (var phone = AndroidHostDriver.Start(device))
+            {
+                phone.FillAccountHolder("100003", "carol789");
+                phone.WaitFor(s => s.Contains("label: Edit Settings"));
+                phone.Tap("Edit Settings");
+                Assert.Contains("picker: (none)  (0 rows)", phone.WaitFor(s => s.StartsWith("== Settings ==")));
+            }
+        }
         /// <summary>Starts the app on a first use whose device folder holds the old app's store (MainActivity.OldDataStore).</summary>
         private AndroidHostDriver StartWithOldApp(string name, string store)
         {
