@@ -181,7 +181,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void A_push_for_another_conference_joins_it_and_guest_arrival_pushes_open_the_main_menu()
+        public void A_push_for_another_conference_joins_it_and_guest_arrival_pushes_or_one_without_data_open_the_main_menu()
         {
             using (var phone = StartAsHost("--notification", Push("2001001", "CTF", false)))
             {
@@ -189,10 +189,10 @@ namespace LandeDor.Tests
                 Assert.Contains("button: Call Me\n", start);
             }
 
-            foreach (var eventType in new[] { "APJ", "APL" })
+            foreach (var payload in new[] { Push("2002001", "APJ", false), Push("2002001", "APL", false), "{}" })
             {
                 Dispose();
-                using (var phone = StartAsHost("--notification", Push("2002001", eventType, false)))
+                using (var phone = StartAsHost("--notification", payload))
                     Assert.Contains("[2] label: Start My Meeting", phone.WaitFor(s => s.StartsWith("== ")));
             }
         }
