@@ -1,39 +1,21 @@
 namespace LandeDor.Models
 {
     /// <summary>
-    /// Defines response error severity levels.
+    /// The enum order sets the underlying values, starting at Success = 0.
     /// </summary>
-    public enum ResponseErrorSeverity
-    {
-        /// <summary>
-        /// Result of an undesired condition encounted during data processing.  Non-fatal condition that allows the application to continue operations.
-        /// </summary>
-        Warning = 0,
-
-        /// <summary>
-        /// Result of an invalid operation resulting in failure of the processing application to continue.
-        /// </summary>
-        Critical = 1
-    }
+    public enum ResponseErrorSeverity { Success, Informational, Warning, Error, Critical };
+    public enum ResponseErrorSource { Service, BusinessLogic, Database, Validation };
 
     /// <summary>
-    /// Defines error sources/origins.
+    /// One error reported by the service, with the parameter and value it refers to.
     /// </summary>
-    public enum ResponseErrorSource
+    public class ResponseError
     {
-        /// <summary>
-        /// Client generated the error.
-        /// </summary>
-        Client = 0,
-
-        /// <summary>
-        /// Server generated the error.
-        /// </summary>
-        Server = 1,
-
-        /// <summary>
-        /// Source of the error unknown.
-        /// </summary>
-        Unknown = 2
+        public int Code { get; set; }
+        public string Message { get; set; }
+        public ResponseErrorSeverity Severity { get; set; }
+        public ResponseErrorSource Source { get; set; }
+        public string Parameter { get; set; }
+        public string Value { get; set; }
     }
 }
