@@ -6,7 +6,7 @@ using Xunit;
 namespace LandeDor.Tests
 {
     /// <summary>
-    /// Connecting the meeting's audio (issue 11), from the program's start through the screens: Alice,
+    /// Connecting the meeting's audio, from the program's start through the screens: Alice,
     /// set up as account holder on a phone whose own number is her mobile number, starts her audio
     /// conference and joins its audio each way; each test ends the meeting so the bridge is left empty.
     /// </summary>
@@ -49,7 +49,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J17_connect_me_joins_over_the_softphone_and_shows_me_in_the_roster()
+        public void Connect_me_joins_over_the_softphone_and_shows_me_in_the_roster()
         {
             using (var phone = StartMyMeeting())
             {
@@ -63,7 +63,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J6_with_auto_connect_the_picked_room_opens_straight_into_the_meeting_over_connect_me()
+        public void With_auto_connect_the_picked_room_opens_straight_into_the_meeting_over_connect_me()
         {
             using (var phone = AndroidHostDriver.Start(device, "--line", Mobile))
             {
@@ -80,7 +80,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J18_call_me_on_a_connect_me_number_shows_me_in_the_roster()
+        public void Call_me_on_a_connect_me_number_shows_me_in_the_roster()
         {
             using (var phone = StartMyMeeting())
             {
@@ -92,7 +92,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J18_call_me_on_another_number_typed_shows_me_in_the_roster()
+        public void Call_me_on_another_number_typed_shows_me_in_the_roster()
         {
             using (var phone = StartMyMeeting())
             {
@@ -108,7 +108,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J19_dial_in_starts_the_call_with_the_passcode_tones_and_the_phone_joins_as_me()
+        public void Dial_in_starts_the_call_with_the_passcode_tones_and_the_phone_joins_as_me()
         {
             using (var phone = StartMyMeeting())
             {
@@ -122,7 +122,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J20_already_dialed_in_knows_my_phone_by_its_number()
+        public void Already_dialed_in_knows_my_phone_by_its_number()
         {
             // Dialled with the participant passcode, my leg gets my name only when the app knows its number.
             using (var phone = StartMyMeeting(p =>

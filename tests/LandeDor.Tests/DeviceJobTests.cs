@@ -6,7 +6,7 @@ using Xunit;
 namespace LandeDor.Tests
 {
     /// <summary>
-    /// The device's jobs (issue 13), from the program's start through the screens: Alice, set up as account
+    /// The device's jobs, from the program's start through the screens: Alice, set up as account
     /// holder, registered for push and in her own meeting. The back end runs in this process and prints
     /// what the push server gets ("[pulsar] ..."), so the tests read that from the console.
     /// </summary>
@@ -61,7 +61,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J37_the_device_token_is_subscribed_on_the_push_server_once_signed_in()
+        public void The_device_token_is_subscribed_on_the_push_server_once_signed_in()
         {
             using (var phone = SetUpAlice(device))
             {
@@ -74,7 +74,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J38_home_in_a_meeting_shows_the_notification_resume_removes_it_and_tapping_it_returns()
+        public void Home_in_a_meeting_shows_the_notification_resume_removes_it_and_tapping_it_returns()
         {
             using (var phone = SetUpAlice(device))
             {
@@ -92,7 +92,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J31_audio_source_moves_the_sound_to_the_speaker_and_back_and_shows_the_choice()
+        public void Audio_source_moves_the_sound_to_the_speaker_and_back_and_shows_the_choice()
         {
             using (var phone = SetUpAlice(device))
             {
@@ -111,7 +111,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J32_audio_quality_shows_the_softphones_reported_quality()
+        public void Audio_quality_shows_the_softphones_reported_quality()
         {
             using (var phone = SetUpAlice(device))
             {
@@ -127,7 +127,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J30_change_audio_moves_me_from_data_to_a_phone_call_and_back()
+        public void Change_audio_moves_me_from_data_to_a_phone_call_and_back()
         {
             using (var phone = SetUpAlice(device))
             {
@@ -157,7 +157,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J33_transfer_sends_the_CTF_event_and_my_other_device_started_with_it_takes_the_meeting_over()
+        public void Transfer_sends_the_CTF_event_and_my_other_device_started_with_it_takes_the_meeting_over()
         {
             var other = device + "-other";
             try

@@ -8,7 +8,7 @@ using Xunit;
 namespace LandeDor.Tests
 {
     /// <summary>
-    /// Running the meeting (issue 12), from the program's start through the screens. Alice starts her audio
+    /// Running the meeting, from the program's start through the screens. Alice starts her audio
     /// conference; a second participant is a phone that the test dials in through the telephone network of the
     /// back end (/Pstn/dialin, /Pstn/talk, /Pstn/hangup), or one the app dials out. The back end runs in this
     /// process and prints what the bridge records, so a test reads that from the console.
@@ -82,7 +82,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J21_the_roster_follows_joins_talkers_and_leaves_and_the_end_of_the_conference()
+        public void The_roster_follows_joins_talkers_and_leaves_and_the_end_of_the_conference()
         {
             // My own leg is a phone the test dialled in with the moderator passcode, so the test can end the conference.
             var mine = DialIn(Mobile, "1111111");
@@ -103,20 +103,20 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J22_to_J25_the_host_mutes_me_mutes_all_locks_and_records_the_bridge()
+        public void The_host_mutes_me_mutes_all_locks_and_records_the_bridge()
         {
             using (var phone = InMyMeeting())
             {
                 var guest = DialIn("4045550177", "2222222");
                 Meeting(phone, Guest);
 
-                // J22: my own leg's state comes back from the bridge and names the item.
+                // My own leg's state comes back from the bridge and names the item.
                 phone.Tap("toolbar: Mute");
                 Meeting(phone, "toolbar: Unmute");
                 phone.Tap("toolbar: Unmute");
                 Meeting(phone, "toolbar: Mute");
 
-                // J23: everyone but the moderators is muted on the bridge; the guest's volume page shows it.
+                // Everyone but the moderators is muted on the bridge; the guest's volume page shows it.
                 phone.Tap("toolbar: File: icn_mute_all_grey.png");
                 Meeting(phone, "toolbar: File: icn_mute_all.png");
                 AfterThePoll();
@@ -129,14 +129,13 @@ namespace LandeDor.Tests
                 phone.Tap("toolbar: File: icn_mute_all.png");
                 Meeting(phone, "toolbar: File: icn_mute_all_grey.png");
 
-                // J24: a locked meeting refuses a participant dialling in.
+                // A locked meeting refuses a participant dialling in.
                 phone.Tap("toolbar: File: unlocked_normal.png");
                 Meeting(phone, "toolbar: File: locked_normal.png");
                 Assert.Equal(2, Call("dialin", ("number", "+1 800 555 0100"), ("ani", "4045550166"), ("passcode", "2222222")).result);
                 phone.Tap("toolbar: File: locked_normal.png");
                 Meeting(phone, "toolbar: File: unlocked_normal.png");
 
-                // J25
                 phone.Tap("toolbar: File: tn_record_off.png");
                 Meeting(phone, "toolbar: File: tn_record_on.png");
                 Assert.Matches(@"\[bridge\] recording conference 2001001 to 2001001\d{14}mp3", printed.ToString());
@@ -158,7 +157,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J29_a_guest_leaves_and_the_bridge_drops_only_that_leg()
+        public void A_guest_leaves_and_the_bridge_drops_only_that_leg()
         {
             var host = DialIn("4045550111", "1111111");
             using (var phone = AndroidHostDriver.Start(device, "--line", "4045550123"))
@@ -201,11 +200,10 @@ namespace LandeDor.Tests
             Assert.Contains("[bridge] conference 2001001 ended", printed.ToString());
         }
         [Fact]
-        public void J26_to_J28_meeting_information_and_invitations_by_phone_and_e_mail()
+        public void Meeting_information_and_invitations_by_phone_and_e_mail()
         {
             using (var phone = InMyMeeting())
             {
-                // J28
                 phone.Tap("toolbar: Meeting Information");
                 var info = phone.WaitFor(s => s.StartsWith("== Meeting Information =="));
                 Assert.Contains("label: Dial-in number: +1 800 555 0100", info);
@@ -213,7 +211,7 @@ namespace LandeDor.Tests
                 phone.Send("back");
                 Meeting(phone, "row: Alice Archer (Host)");
 
-                // J26: an empty number is refused; a typed one is dialled out and joins the roster.
+                // An empty number is refused; a typed one is dialled out and joins the roster.
                 phone.Tap("toolbar: Invite Guests");
                 phone.WaitFor(s => s.Contains("-- action sheet: Invite Guests --"));
                 phone.Send("tap " + phone.Number("Invite via Phone"));
@@ -227,7 +225,7 @@ namespace LandeDor.Tests
                 phone.Tap("button: Call");
                 Meeting(phone, "row: 14045550188");
 
-                // J27: an invalid address is refused with nothing sent; a valid one is mailed with the short link.
+                // An invalid address is refused with nothing sent; a valid one is mailed with the short link.
                 phone.Tap("toolbar: Invite Guests");
                 phone.WaitFor(s => s.Contains("-- action sheet: Invite Guests --"));
                 phone.Send("tap " + phone.Number("Invite via E-mail"));
@@ -252,14 +250,13 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J34_to_J36_the_moderator_moves_a_participant_to_the_breakout_and_back_sets_the_volume_and_dismisses()
+        public void The_moderator_moves_a_participant_to_the_breakout_and_back_sets_the_volume_and_dismisses()
         {
             using (var phone = InMyMeeting())
             {
                 var guest = DialIn("4045550177", "2222222");
                 Meeting(phone, Guest);
 
-                // J34
                 ParticipantMenu(phone, Guest, "Breakout");
                 phone.WaitFor(s => s.Contains("button: Move to Breakout Room"));
                 phone.Tap("button: Move to Breakout Room");
@@ -270,7 +267,7 @@ namespace LandeDor.Tests
                 phone.Tap("button: Move to Main Meeting");
                 phone.WaitFor(s => s.Contains("toolbar: Exit Meeting") && s.Contains(Guest) && !s.Contains("label: Breakout"));
 
-                // J36: the level is stepped on the bridge and the mute set; opened again, the page shows the bridge's state.
+                // The level is stepped on the bridge and the mute set; opened again, the page shows the bridge's state.
                 ParticipantMenu(phone, Guest, "Volume");
                 phone.WaitFor(s => s.Contains("slider: 0 (-30 to 30)") && s.Contains("image: File: mute_btn.png"));
                 phone.Send("type " + phone.Number("slider:") + " 3");
@@ -286,7 +283,7 @@ namespace LandeDor.Tests
                 phone.Send("back");
                 phone.WaitFor(s => s.Contains("row: Volume"));
 
-                // J35: confirmed, the guest's call is hung up by the bridge.
+                // Confirmed, the guest's call is hung up by the bridge.
                 phone.Tap("row: Dismiss");
                 Assert.Contains("Remove 4045550177 from the meeting?", phone.WaitFor(s => s.Contains("-- alert: Dismiss --")));
                 phone.Send("tap 1");

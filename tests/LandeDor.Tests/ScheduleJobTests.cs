@@ -5,7 +5,7 @@ using Xunit;
 namespace LandeDor.Tests
 {
     /// <summary>
-    /// Schedule A Meeting from the program's start (J10): the account holder e-mails an invitation with a
+    /// Schedule A Meeting from the program's start: the account holder e-mails an invitation with a
     /// short link to the audio controls. The back end runs in this process and prints each mail it records
     /// ("[mail, not sent] ..."), so the test reads the mail from the console.
     /// </summary>

@@ -11,7 +11,7 @@ using Xunit;
 namespace LandeDor.Tests
 {
     /// <summary>
-    /// The setup, settings and saved-meeting jobs (issue 9), each from the program's start on the seeded
+    /// The setup, settings and saved-meeting jobs, each from the program's start on the seeded
     /// accounts, through the screens.
     /// </summary>
     [Collection("BackEnd")]
@@ -33,7 +33,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J1_account_holder_setup_opens_the_full_main_menu_and_a_second_start_opens_it_again()
+        public void Account_holder_setup_opens_the_full_main_menu_and_a_second_start_opens_it_again()
         {
             using (var phone = AndroidHostDriver.Start(device))
             {
@@ -48,7 +48,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J1_a_wrong_password_is_not_found_in_the_prefixed_environment_and_an_empty_one_is_refused()
+        public void A_wrong_password_is_not_found_in_the_prefixed_environment_and_an_empty_one_is_refused()
         {
             using (var phone = AndroidHostDriver.Start(device))
             {
@@ -68,7 +68,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J3_forgot_password_opens_the_browser_on_the_forgot_password_page()
+        public void Forgot_password_opens_the_browser_on_the_forgot_password_page()
         {
             using (var phone = AndroidHostDriver.Start(device))
             {
@@ -78,7 +78,7 @@ namespace LandeDor.Tests
             }
         }
         [Fact]
-        public void J11_J12_J13_a_saved_meeting_is_added_edited_and_deleted_and_an_empty_passcode_is_refused()
+        public void A_saved_meeting_is_added_edited_and_deleted_and_an_empty_passcode_is_refused()
         {
             using (var phone = AndroidHostDriver.Start(device))
             {
@@ -114,7 +114,7 @@ namespace LandeDor.Tests
             }
         }
         [Fact]
-        public void J39_back_on_the_main_menu_closes_the_app()
+        public void Back_on_the_main_menu_closes_the_app()
         {
             using (var phone = AndroidHostDriver.Start(device))
             {
@@ -125,7 +125,7 @@ namespace LandeDor.Tests
             }
         }
         [Fact]
-        public void J14_meeting_settings_shows_the_rooms_web_page_and_leaving_refreshes_the_client_info()
+        public void Meeting_settings_shows_the_rooms_web_page_and_leaving_refreshes_the_client_info()
         {
             using (var phone = AndroidHostDriver.Start(device))
             {
@@ -167,7 +167,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J15_guest_notifications_follow_the_chosen_room_on_the_push_server_until_switched_off()
+        public void Guest_notifications_follow_the_chosen_room_on_the_push_server_until_switched_off()
         {
             using (var phone = AndroidHostDriver.Start(device))
             {
@@ -207,7 +207,7 @@ namespace LandeDor.Tests
         }
 
         [Fact]
-        public void J4_the_old_apps_settings_carry_over_an_account_holder_signs_in_and_a_guest_is_set_up()
+        public void The_old_apps_settings_carry_over_an_account_holder_signs_in_and_a_guest_is_set_up()
         {
             using (var phone = StartWithOldApp("host", "{\"ClientId\":\"100002\",\"Password\":\"bob456\",\"PhoneNumber\":\"7700900123\",\"CountryCode\":\"+44\",\"DeviceRegistrationID\":\"old-reg\"}"))
             {
@@ -222,7 +222,7 @@ namespace LandeDor.Tests
             }
         }
         [Fact]
-        public void J16_with_diagnostics_on_the_softphone_writes_its_log_during_a_voip_call()
+        public void With_diagnostics_on_the_softphone_writes_its_log_during_a_voip_call()
         {
             using (var phone = AndroidHostDriver.Start(device))
             {
