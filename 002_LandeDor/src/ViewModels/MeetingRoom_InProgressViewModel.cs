@@ -1576,79 +1576,79 @@ namespace LandeDor.ViewModels
 			}
 
 			// Sub Conf Participant
-			var p4 = SubConfParticipants.FirstOrDefault(x => x.Info.PartID == info.PartID);
+			var breakoutParticipant = SubConfParticipants.FirstOrDefault(x => x.Info.PartID == info.PartID);
 			// Existing participant
-			if (p4 != null)
+			if (breakoutParticipant != null)
 			{
 				if (info.Connected)
 				{
 					// update the talking participant info
-					p4.Info = info;
+					breakoutParticipant.Info = info;
 
 					// The display name is rebuilt only when a name is known and the ANI is not
 					// this session's softphone leg. Otherwise the earlier name is kept. This check
 					// requires ANI to be non-null.
-					if ((!string.IsNullOrEmpty(p4.Info.FirstName) || !string.IsNullOrEmpty(p4.Info.LastName)) && !p4.Info.ANI.Contains(MeetingRoomData.SessionId))
+					if ((!string.IsNullOrEmpty(breakoutParticipant.Info.FirstName) || !string.IsNullOrEmpty(breakoutParticipant.Info.LastName)) && !breakoutParticipant.Info.ANI.Contains(MeetingRoomData.SessionId))
 					{
-						p4.DisplayName = p4.Info.FirstName + " " + p4.Info.LastName;
+						breakoutParticipant.DisplayName = breakoutParticipant.Info.FirstName + " " + breakoutParticipant.Info.LastName;
 
-						if (p4.Info.PartType == 1)
+						if (breakoutParticipant.Info.PartType == 1)
 						{
-							p4.DisplayName = p4.DisplayName + " " + Resx.MeetingRoomResource.lblModeratorDisplayTag;
+							breakoutParticipant.DisplayName = breakoutParticipant.DisplayName + " " + Resx.MeetingRoomResource.lblModeratorDisplayTag;
 						}
 					}
 				}
 				else
 				{
 					// remove the talking participant
-					SubConfParticipants.Remove(p4);
+					SubConfParticipants.Remove(breakoutParticipant);
 				}
 
 				// An empty SubConfID means the participant has left the breakout, so it moves back
 				// to the main list. A disconnected participant removed above is not added back.
 				if (info.Connected && string.IsNullOrEmpty(info.SubConfID))
 				{
-					SubConfParticipants.Remove(p4);
-					Participants.Add(p4);
+					SubConfParticipants.Remove(breakoutParticipant);
+					Participants.Add(breakoutParticipant);
 				}
 			}
 
 			// Existing Participant
-			var p3 = Participants.FirstOrDefault(x => x.Info.PartID == info.PartID);
-			if (p3 != null)
+			var mainParticipant = Participants.FirstOrDefault(x => x.Info.PartID == info.PartID);
+			if (mainParticipant != null)
 			{
 				if (info.Connected)
 				{
 					// update the talking participant info
-					p3.Info = info;
+					mainParticipant.Info = info;
 
-					if ((!string.IsNullOrEmpty(p3.Info.FirstName) || !string.IsNullOrEmpty(p3.Info.LastName)) && !p3.Info.ANI.Contains(MeetingRoomData.SessionId))
+					if ((!string.IsNullOrEmpty(mainParticipant.Info.FirstName) || !string.IsNullOrEmpty(mainParticipant.Info.LastName)) && !mainParticipant.Info.ANI.Contains(MeetingRoomData.SessionId))
 					{
-						p3.DisplayName = p3.Info.FirstName + " " + p3.Info.LastName;
+						mainParticipant.DisplayName = mainParticipant.Info.FirstName + " " + mainParticipant.Info.LastName;
 
-						if (p3.Info.PartType == 1)
+						if (mainParticipant.Info.PartType == 1)
 						{
-							p3.DisplayName = p3.DisplayName + " " + Resx.MeetingRoomResource.lblModeratorDisplayTag;
+							mainParticipant.DisplayName = mainParticipant.DisplayName + " " + Resx.MeetingRoomResource.lblModeratorDisplayTag;
 						}
 					}
 				}
 				else
 				{
 					// remove the talking participant
-					Participants.Remove(p3);
+					Participants.Remove(mainParticipant);
 				}
 
 				// This reads the freshly assigned Info. A participant that just joined a breakout
 				// moves to SubConfParticipants.
-				if (!string.IsNullOrEmpty(p3.Info.SubConfID))
+				if (!string.IsNullOrEmpty(mainParticipant.Info.SubConfID))
 				{
-					Participants.Remove(p3);
-					SubConfParticipants.Add(p3);
+					Participants.Remove(mainParticipant);
+					SubConfParticipants.Add(mainParticipant);
 				}
 			}
 
 			// New Participant
-			if (p3 == null && p4 == null)
+			if (mainParticipant == null && breakoutParticipant == null)
 			{
 				// Naming happens first, because CheckForMyNumber may claim this leg as this device
 				// and rewrite info's names.
