@@ -167,12 +167,7 @@ namespace LandeDor
                 else
                 {
                     Util.Log("Not First Time Use - navigating to main menu");
-                    var mainPage = new NavigationPage(new Views.MainMenu());
-                    mainPage.BarBackgroundColor = Color.Black;
-                    nav.Initialize(mainPage);
-                    dialog.Initialize(mainPage);
-                    
-                    MainPage = mainPage;
+                    ShowMainMenu();
                 }
             }
             else
@@ -214,12 +209,7 @@ namespace LandeDor
                     if (AppParameters.ToLower().Contains(Resx.Settings.JoinMeetingUrlParameter.ToLower()))
                     {
                         Util.Log("App Parameters - join meeting");
-                        var mainPage = new NavigationPage(new Views.MainMenu());
-                        nav.Initialize(mainPage);
-                        mainPage.BarBackgroundColor = Color.Black;
-                        dialog.Initialize(mainPage);
-
-                        MainPage = mainPage;
+                        ShowMainMenu();
 
                         var query = Util.ParseQueryString(AppParameters);
                         // The query is read by position, not by name: the meeting id must come
@@ -263,12 +253,7 @@ namespace LandeDor
                             // notifications page and its dialog flag are skipped for them.
                             if (Parameters.data.event_type == "APJ" || Parameters.data.event_type == "APL")
                             {
-                                var mainPage = new NavigationPage(new Views.MainMenu());
-                                mainPage.BarBackgroundColor = Color.Black;
-                                nav.Initialize(mainPage);
-                                dialog.Initialize(mainPage);
-
-                                MainPage = mainPage;
+                                ShowMainMenu();
 
                                 return;
                             }
@@ -292,14 +277,23 @@ namespace LandeDor
 
                 if (MainPage == null)
                 {
-                    var mainPage = new NavigationPage(new Views.MainMenu());
-                    mainPage.BarBackgroundColor = Color.Black;
-                    nav.Initialize(mainPage);
-                    dialog.Initialize(mainPage);
-
-                    MainPage = mainPage;
+                    ShowMainMenu();
                 }
             }
+        }
+
+        /// <summary>
+        /// Makes the main menu, in a black-barred navigation page, the main page that the navigation
+        /// and dialog services work on.
+        /// </summary>
+        private void ShowMainMenu()
+        {
+            var mainPage = new NavigationPage(new Views.MainMenu());
+            mainPage.BarBackgroundColor = Color.Black;
+            nav.Initialize(mainPage);
+            dialog.Initialize(mainPage);
+
+            MainPage = mainPage;
         }
 
         /// <summary>
