@@ -101,14 +101,7 @@ namespace LandeDor
             // The conference is looked up by id to get the dial-in number and participant passcode
             // needed to join.
             var confResponse = await _reservationService.ReservationSearchById(n.data.audio_conf_id);
-            if (confResponse.HasErrors())
-            {
-                await _dialogService.ShowMessage(Resx.Errors.Error_GeneralErrorTitle, null);
-                _navigationService.NavigateTo("MainMenuPage");
-                return;
-            }
-
-            if (!confResponse.ResponseData.PhoneNumbers.Any())
+            if (confResponse.HasErrors() || !confResponse.ResponseData.PhoneNumbers.Any())
             {
                 await _dialogService.ShowMessage(Resx.Errors.Error_GeneralErrorTitle, null);
                 _navigationService.NavigateTo("MainMenuPage");

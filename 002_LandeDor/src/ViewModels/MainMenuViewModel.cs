@@ -447,19 +447,13 @@ namespace LandeDor.ViewModels
             var passCode = Util.GetNumbersOnly(conf.Passcode);
             _navigationService.NavigateTo("LoadingPage");
             var response = await _clientService.GetClientInfoFromConference(phoneNumber, passCode);
-            if (response.HasErrors())
+            if (response.HasErrors() || response.ResponseData == null)
             {
                 await _dialogService.ShowMessage(Errors.Error_MeetingNotFound, Errors.Error_MeetingNotFoundTitle);
                 _navigationService.GoBack();
                 return;
             }
             var clientInfo = response.ResponseData;
-            if (clientInfo == null)
-            {
-                await _dialogService.ShowMessage(Errors.Error_MeetingNotFound, Errors.Error_MeetingNotFoundTitle);
-                _navigationService.GoBack();
-                return;
-            }
             if (clientInfo != null)
             {
                 MeetingRoomItem meetingInfo = new MeetingRoomItem();
@@ -875,7 +869,7 @@ namespace LandeDor.ViewModels
             App.Locator.Loading.LoadingMessage = MeetingRoomResource.lblJoinMeetingDataConnection;
             _navigationService.NavigateTo("LoadingPage");
             var response = await _clientService.GetClientInfoFromConference(number, passCode);
-            if (response.HasErrors())
+            if (response.HasErrors() || response.ResponseData == null)
             {
                 await _dialogService.ShowMessage(Errors.Error_MeetingNotFound, Errors.Error_MeetingNotFoundTitle);
                 _navigationService.GoBack();
@@ -883,12 +877,6 @@ namespace LandeDor.ViewModels
             }
 
             var clientInfo = response.ResponseData;
-            if (clientInfo == null)
-            {
-                await _dialogService.ShowMessage(Errors.Error_MeetingNotFound, Errors.Error_MeetingNotFoundTitle);
-                _navigationService.GoBack();
-                return;
-            }
             if(clientInfo != null)
             {
                 MeetingRoomItem meetingInfo = new MeetingRoomItem();
