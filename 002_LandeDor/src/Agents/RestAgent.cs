@@ -96,7 +96,7 @@ namespace LandeDor.Agents {
 				}
 
 				var response = await _restClient.GetAsync(resourcePath);
-
+				response.EnsureSuccessStatusCode();
 
 				var json = await response.Content.ReadAsStringAsync();
 				var converted = JsonConvert.DeserializeObject<T>(json);
@@ -149,7 +149,8 @@ namespace LandeDor.Agents {
 				var response = await _restClient.PostAsync(
 					resourcePath,
 					new StringContent(content, Encoding.UTF8, "application/json"));
-				
+				response.EnsureSuccessStatusCode();
+
 				var json = await response.Content.ReadAsStringAsync();
 				var converted = JsonConvert.DeserializeObject<T>(json);
 
