@@ -48,8 +48,8 @@ namespace LandeDor.Droid
 			// answer.
 			ActivityCompat.RequestPermissions(this, PERMISSIONS, 0);
 
-			// Forms is initialized once per process, so a recreated activity skips this.
-			if (!Xamarin.Forms.Forms.IsInitialized)
+			// Forms is initialized once per process; a recreated activity becomes its context again.
+			if (!Xamarin.Forms.Forms.IsInitialized || Xamarin.Forms.Forms.Context != this)
 			{
 				Xamarin.Forms.Forms.Init(this, bundle);
 			}
