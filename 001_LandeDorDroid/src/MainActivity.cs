@@ -48,11 +48,8 @@ namespace LandeDor.Droid
 			// answer.
 			ActivityCompat.RequestPermissions(this, PERMISSIONS, 0);
 
-			// Forms is initialized once per process; a recreated activity becomes its context again.
-			if (!Xamarin.Forms.Forms.IsInitialized || Xamarin.Forms.Forms.Context != this)
-			{
-				Xamarin.Forms.Forms.Init(this, bundle);
-			}
+			// Forms sets itself up once per process; each call makes this activity its context.
+			Xamarin.Forms.Forms.Init(this, bundle);
 
 			// Without Play services, GCM registration is skipped and no push token is obtained.
 			if (IsPlayServicesAvailable())
